@@ -135,7 +135,7 @@ namespace wmif
         }
 
         // Escapes a value for use inside a single-quoted WQL string literal.
-        private static string EscapeWql(string value)
+        internal static string EscapeWql(string value)
         {
             if (value == null) return value;
             return value.Replace("\\", "\\\\").Replace("'", "\\'");
