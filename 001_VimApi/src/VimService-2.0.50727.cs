@@ -23,16 +23,16 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs on the thread chosen by the operation's async context. If ae is null the outcome,
+        /// Runs on the thread chosen by the operation's async context. If OverwriteCustomizationSpecCompleted is null the outcome,
         /// including any error, is dropped without notice. Nothing is thrown here; a failure
         /// reaches the handler only through Error.
         /// </summary>
         private void OnOverwriteCustomizationSpecOperationCompleted(object arg) {
             // The cast below only holds because InvokeAsync always passes InvokeCompletedEventArgs
             // to the completion callback.
-            if ((this.ae != null)) {
+            if ((this.OverwriteCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OverwriteCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,10 +85,10 @@ namespace VimApi {
         }
         
         private void OnDeleteCustomizationSpecOperationCompleted(object arg) {
-            // With no handler attached to af, the completion is dropped, along with its Error.
-            if ((this.af != null)) {
+            // With no handler attached to DeleteCustomizationSpecCompleted, the completion is dropped, along with its Error.
+            if ((this.DeleteCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,11 +128,11 @@ namespace VimApi {
         }
         
         private void OnDuplicateCustomizationSpecOperationCompleted(object arg) {
-            // Same rule as the other completions: a handler must be attached to ag, or the outcome
+            // Same rule as the other completions: a handler must be attached to DuplicateCustomizationSpecCompleted, or the outcome
             // is lost.
-            if ((this.ag != null)) {
+            if ((this.DuplicateCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DuplicateCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,10 +172,10 @@ namespace VimApi {
         }
         
         private void OnRenameCustomizationSpecOperationCompleted(object arg) {
-            // Completion for the rename call. Nothing is raised unless ah is set.
-            if ((this.ah != null)) {
+            // Completion for the rename call. Nothing is raised unless RenameCustomizationSpecCompleted is set.
+            if ((this.RenameCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,12 +221,12 @@ namespace VimApi {
         private void OnCustomizationSpecItemToXmlOperationCompleted(object arg) {
             // Unlike the void operations, this one passes invokeArgs.Results on, so the handler
             // can read the string.
-            if ((this.ai != null)) {
+            if ((this.CustomizationSpecItemToXmlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading the result from these event args throws if Error is set or the call was
                 // cancelled. That is standard AsyncCompletedEventArgs behaviour for derived result
                 // properties.
-                this.ai(this, new CustomizationSpecItemToXmlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CustomizationSpecItemToXmlCompleted(this, new CustomizationSpecItemToXmlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,10 +268,10 @@ namespace VimApi {
         }
         
         private void OnXmlToCustomizationSpecItemOperationCompleted(object arg) {
-            // A handler must be attached to aj, or the converted item and any error are discarded.
-            if ((this.aj != null)) {
+            // A handler must be attached to XmlToCustomizationSpecItemCompleted, or the converted item and any error are discarded.
+            if ((this.XmlToCustomizationSpecItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new XmlToCustomizationSpecItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.XmlToCustomizationSpecItemCompleted(this, new XmlToCustomizationSpecItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace VimApi {
         
         private void OnCheckCustomizationResourcesOperationCompleted(object arg) {
             // Completion for the resource check. Only Error tells success from failure here.
-            if ((this.ak != null)) {
+            if ((this.CheckCustomizationResourcesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckCustomizationResourcesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,10 +363,10 @@ namespace VimApi {
         }
         
         private void OnQueryConnectionInfoOperationCompleted(object arg) {
-            // The connection info reaches the caller only if a handler is attached to al.
-            if ((this.al != null)) {
+            // The connection info reaches the caller only if a handler is attached to QueryConnectionInfoCompleted.
+            if ((this.QueryConnectionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new QueryConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryConnectionInfoCompleted(this, new QueryConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

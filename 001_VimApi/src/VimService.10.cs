@@ -30,12 +30,12 @@ namespace VimApi {
         }
         
         private void OnLogoutOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.LogoutCompleted != null)) {
                 // The arg is the InvokeCompletedEventArgs that InvokeAsync hands back. If the
                 // handler field checked above is null, the completion is dropped, including any
                 // error, so callers must attach a handler before starting the call.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -93,9 +93,9 @@ namespace VimApi {
         private void OnAcquireLocalTicketOperationCompleted(object arg) {
             // The result is read only after the null check. With no handler attached, the returned
             // ticket is discarded.
-            if ((this.de != null)) {
+            if ((this.AcquireLocalTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new AcquireLocalTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AcquireLocalTicketCompleted(this, new AcquireLocalTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -138,9 +138,9 @@ namespace VimApi {
         private void OnTerminateSessionOperationCompleted(object arg) {
             // As with Logout, a failure is reported only through the Error of
             // AsyncCompletedEventArgs. It is lost when no handler is attached.
-            if ((this.df != null)) {
+            if ((this.TerminateSessionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TerminateSessionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -176,9 +176,9 @@ namespace VimApi {
         }
         
         private void OnSetLocaleOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.SetLocaleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetLocaleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -212,9 +212,9 @@ namespace VimApi {
         }
         
         private void OnCancelTaskOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.CancelTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -258,11 +258,11 @@ namespace VimApi {
         }
         
         private void OnReadNextTasksOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.ReadNextTasksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // ReadNextTasksCompletedEventArgs wraps the raw Results array. The TaskInfo array
                 // is taken from it when the caller reads the result.
-                this.di(this, new ReadNextTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadNextTasksCompleted(this, new ReadNextTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -302,9 +302,9 @@ namespace VimApi {
         }
         
         private void OnReadPreviousTasksOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.ReadPreviousTasksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new ReadPreviousTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadPreviousTasksCompleted(this, new ReadPreviousTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -345,11 +345,11 @@ namespace VimApi {
         }
         
         private void OnCreateCollectorForTasksOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.CreateCollectorForTasksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The new collector's reference is reachable only through these args. If no
                 // handler is attached it is lost, while the collector still exists on the server.
-                this.dk(this, new CreateCollectorForTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCollectorForTasksCompleted(this, new CreateCollectorForTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -36,15 +36,15 @@ namespace VimApi {
         }
 
         private void OnRetrieveUserGroupsOperationCompleted(object arg) {
-            // When dl is null, the completed result is dropped here and never reaches the caller,
+            // When RetrieveUserGroupsCompleted is null, the completed result is dropped here and never reaches the caller,
             // errors included. Nothing is queued for a handler attached later.
-            if ((this.dl != null)) {
+            if ((this.RetrieveUserGroupsCompleted != null)) {
                 // InvokeAsync posts this callback with an InvokeCompletedEventArgs, so the cast
                 // holds for calls started through RetrieveUserGroupsAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. A failed call
                 // still arrives here, with Error set, rather than throwing on this path.
-                this.dl(this, new RetrieveUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveUserGroupsCompleted(this, new RetrieveUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,11 +110,11 @@ namespace VimApi {
         }
 
         private void OnCreateSnapshot_TaskOperationCompleted(object arg) {
-            // When dm is null, the result of this create call is dropped and any Error it carried
+            // When CreateSnapshot_TaskCompleted is null, the result of this create call is dropped and any Error it carried
             // goes unseen.
-            if ((this.dm != null)) {
+            if ((this.CreateSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new CreateSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSnapshot_TaskCompleted(this, new CreateSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,10 +165,10 @@ namespace VimApi {
         }
 
         private void OnRevertToCurrentSnapshot_TaskOperationCompleted(object arg) {
-            // When dn is null, the result is dropped, including any Error from the revert.
-            if ((this.dn != null)) {
+            // When RevertToCurrentSnapshot_TaskCompleted is null, the result is dropped, including any Error from the revert.
+            if ((this.RevertToCurrentSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new RevertToCurrentSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RevertToCurrentSnapshot_TaskCompleted(this, new RevertToCurrentSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,10 +214,10 @@ namespace VimApi {
         }
 
         private void OnRemoveAllSnapshots_TaskOperationCompleted(object arg) {
-            // When dp is null, the result is dropped, including any Error from the removal.
-            if ((this.dp != null)) {
+            // When RemoveAllSnapshots_TaskCompleted is null, the result is dropped, including any Error from the removal.
+            if ((this.RemoveAllSnapshots_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new RemoveAllSnapshots_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAllSnapshots_TaskCompleted(this, new RemoveAllSnapshots_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -267,11 +267,11 @@ namespace VimApi {
         }
 
         private void OnReconfigVM_TaskOperationCompleted(object arg) {
-            // When dq is null, the result is dropped, including any Error from the
+            // When ReconfigVM_TaskCompleted is null, the result is dropped, including any Error from the
             // reconfiguration.
-            if ((this.dq != null)) {
+            if ((this.ReconfigVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new ReconfigVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigVM_TaskCompleted(this, new ReconfigVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -317,10 +317,10 @@ namespace VimApi {
         }
 
         private void OnUpgradeVM_TaskOperationCompleted(object arg) {
-            // When dr is null, the result is dropped, including any Error from the upgrade.
-            if ((this.dr != null)) {
+            // When UpgradeVM_TaskCompleted is null, the result is dropped, including any Error from the upgrade.
+            if ((this.UpgradeVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new UpgradeVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVM_TaskCompleted(this, new UpgradeVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,10 +366,10 @@ namespace VimApi {
         }
 
         private void OnPowerOnVM_TaskOperationCompleted(object arg) {
-            // When ds is null, the result is dropped, including any Error from the power-on.
-            if ((this.ds != null)) {
+            // When PowerOnVM_TaskCompleted is null, the result is dropped, including any Error from the power-on.
+            if ((this.PowerOnVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new PowerOnVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PowerOnVM_TaskCompleted(this, new PowerOnVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

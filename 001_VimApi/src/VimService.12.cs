@@ -12,11 +12,11 @@ namespace VimApi {
         /// is dropped without being reported.
         /// </summary>
         private void OnMountToolsInstallerOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.MountToolsInstallerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The mount call returns nothing, so only Error, Cancelled and UserState are
                 // forwarded. There are no Results to wrap.
-                this.ej(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -69,9 +69,9 @@ namespace VimApi {
         /// This mirrors the mount handler. A null field means the completion is ignored.
         /// </summary>
         private void OnUnmountToolsInstallerOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.UnmountToolsInstallerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnmountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -127,11 +127,11 @@ namespace VimApi {
         /// element zero in the same way the synchronous path does.
         /// </summary>
         private void OnUpgradeTools_TaskOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.UpgradeTools_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If Error is set, Results may not hold a usable value, so handlers should check
                 // Error before reading the result.
-                this.el(this, new UpgradeTools_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeTools_TaskCompleted(this, new UpgradeTools_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -179,9 +179,9 @@ namespace VimApi {
         /// Results are forwarded raw, and the event-args type does the casting.
         /// </summary>
         private void OnAcquireMksTicketOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.AcquireMksTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new AcquireMksTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AcquireMksTicketCompleted(this, new AcquireMksTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -236,9 +236,9 @@ namespace VimApi {
         /// Results are ignored because the operation returns nothing.
         /// </summary>
         private void OnSetScreenResolutionOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.SetScreenResolutionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetScreenResolutionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -283,9 +283,9 @@ namespace VimApi {
         /// Only error, cancellation and state are reported. There is no result to read.
         /// </summary>
         private void OnRemoveAlarmOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.RemoveAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -334,9 +334,9 @@ namespace VimApi {
         /// ignored.
         /// </summary>
         private void OnReconfigureAlarmOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.ReconfigureAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -391,9 +391,9 @@ namespace VimApi {
         /// CreateAlarmCompletedEventArgs receives the raw Results array.
         /// </summary>
         private void OnCreateAlarmOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.CreateAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateAlarmCompleted(this, new CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -447,9 +447,9 @@ namespace VimApi {
         /// GetAlarmCompletedEventArgs receives the raw Results array, which may hold a null array.
         /// </summary>
         private void OnGetAlarmOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.GetAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAlarmCompleted(this, new GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

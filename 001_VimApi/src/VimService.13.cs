@@ -65,13 +65,13 @@ namespace VimApi {
         /// the cast cannot fail here.
         /// </summary>
         private void OnGetAlarmStateOperationCompleted(object arg) {
-            // When es is null the result is dropped. This includes any error, so a failed call
+            // When GetAlarmStateCompleted is null the result is dropped. This includes any error, so a failed call
             // goes unreported.
-            if ((this.es != null)) {
+            if ((this.GetAlarmStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied unchanged. When Error is set,
                 // reading the result from the event args throws instead of returning a value.
-                this.es(this, new GetAlarmStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAlarmStateCompleted(this, new GetAlarmStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -111,10 +111,10 @@ namespace VimApi {
         }
 
         private void OnReadNextEventsOperationCompleted(object arg) {
-            // When et is null the completed page, or the error, is dropped and not raised.
-            if ((this.et != null)) {
+            // When ReadNextEventsCompleted is null the completed page, or the error, is dropped and not raised.
+            if ((this.ReadNextEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadNextEventsCompleted(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -152,10 +152,10 @@ namespace VimApi {
         }
 
         private void OnReadPreviousEventsOperationCompleted(object arg) {
-            // When eu is null the result is dropped.
-            if ((this.eu != null)) {
+            // When ReadPreviousEventsCompleted is null the result is dropped.
+            if ((this.ReadPreviousEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new ReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadPreviousEventsCompleted(this, new ReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -193,10 +193,10 @@ namespace VimApi {
         }
 
         private void OnCreateCollectorForEventsOperationCompleted(object arg) {
-            // When ev is null the result is dropped.
-            if ((this.ev != null)) {
+            // When CreateCollectorForEventsCompleted is null the result is dropped.
+            if ((this.CreateCollectorForEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new CreateCollectorForEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCollectorForEventsCompleted(this, new CreateCollectorForEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -238,12 +238,12 @@ namespace VimApi {
         }
 
         private void OnLogUserEventOperationCompleted(object arg) {
-            // When ew is null any error is dropped.
-            if ((this.ew != null)) {
+            // When LogUserEventCompleted is null any error is dropped.
+            if ((this.LogUserEventCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The plain AsyncCompletedEventArgs is used because a void method has no result to
                 // carry.
-                this.ew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogUserEventCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -281,10 +281,10 @@ namespace VimApi {
         }
 
         private void OnQueryEventsOperationCompleted(object arg) {
-            // When ex is null the result is dropped.
-            if ((this.ex != null)) {
+            // When QueryEventsCompleted is null the result is dropped.
+            if ((this.QueryEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new QueryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryEventsCompleted(this, new QueryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -324,10 +324,10 @@ namespace VimApi {
         }
 
         private void OnReconfigureAutostartOperationCompleted(object arg) {
-            // When ey is null any error is dropped.
-            if ((this.ey != null)) {
+            // When ReconfigureAutostartCompleted is null any error is dropped.
+            if ((this.ReconfigureAutostartCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureAutostartCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -363,10 +363,10 @@ namespace VimApi {
         }
 
         private void OnAutoStartPowerOnOperationCompleted(object arg) {
-            // When ez is null any error is dropped.
-            if ((this.ez != null)) {
+            // When AutoStartPowerOnCompleted is null any error is dropped.
+            if ((this.AutoStartPowerOnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AutoStartPowerOnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -62,11 +62,11 @@ namespace VimApi {
         /// including any error, and no exception reaches the caller.
         /// </summary>
         private void OnAutoStartPowerOffOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.AutoStartPowerOffCompleted != null)) {
                 // Error, Cancelled and UserState are copied through unchanged. There is no result
                 // to forward because the operation returns void.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AutoStartPowerOffCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace VimApi {
         }
         
         private void OnEnableHyperThreadingOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.EnableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace VimApi {
         }
         
         private void OnDisableHyperThreadingOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.DisableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,11 +210,11 @@ namespace VimApi {
         }
         
         private void OnSearchDatastore_TaskOperationCompleted(object arg) {
-            if ((this.fd != null)) {
+            if ((this.SearchDatastore_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are forwarded even when Error is set. Anyone reading the result must
                 // check Error and Cancelled first.
-                this.fd(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastore_TaskCompleted(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,11 +266,11 @@ namespace VimApi {
         }
         
         private void OnSearchDatastoreSubFolders_TaskOperationCompleted(object arg) {
-            if ((this.fe != null)) {
+            if ((this.SearchDatastoreSubFolders_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are forwarded alongside Error and Cancelled. Check those before reading
                 // the returned reference.
-                this.fe(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastoreSubFolders_TaskCompleted(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace VimApi {
         }
         
         private void OnDeleteFileOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.DeleteFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,11 +366,11 @@ namespace VimApi {
         }
         
         private void OnQueryAvailableDisksForVmfsOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.QueryAvailableDisksForVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args read the disk array from Results. That array may be null
                 // even when Error is null.
-                this.fg(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailableDisksForVmfsCompleted(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -30,16 +30,16 @@ namespace VimApi {
 
 		/// <summary>
 		/// Runs on the thread captured by InvokeAsync, usually the caller's synchronization
-		/// context, so handlers attached to hc may touch UI state directly.
+		/// context, so handlers attached to StopServiceCompleted may touch UI state directly.
 		/// </summary>
 		private void OnStopServiceOperationCompleted(object arg) {
 			// With no handler attached the result is dropped silently, including any error raised
 			// by the server.
-			if ((this.hc != null)) {
+			if ((this.StopServiceCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// StopService returns nothing, so only error, cancel flag and user state are
 				// forwarded; no Results are read.
-				this.hc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.StopServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -87,12 +87,12 @@ namespace VimApi {
 		}
 
 		/// <summary>
-		/// Forwards to hd; no handler means the outcome, including any failure, is ignored.
+		/// Forwards to RestartServiceCompleted; no handler means the outcome, including any failure, is ignored.
 		/// </summary>
 		private void OnRestartServiceOperationCompleted(object arg) {
-			if ((this.hd != null)) {
+			if ((this.RestartServiceCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RestartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -135,12 +135,12 @@ namespace VimApi {
 		}
 
 		/// <summary>
-		/// Forwards completion to he only when a handler is attached.
+		/// Forwards completion to UninstallServiceCompleted only when a handler is attached.
 		/// </summary>
 		private void OnUninstallServiceOperationCompleted(object arg) {
-			if ((this.he != null)) {
+			if ((this.UninstallServiceCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UninstallServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -180,12 +180,12 @@ namespace VimApi {
 		}
 
 		/// <summary>
-		/// Forwards completion to hf only when a handler is attached.
+		/// Forwards completion to RefreshServicesCompleted only when a handler is attached.
 		/// </summary>
 		private void OnRefreshServicesOperationCompleted(object arg) {
-			if ((this.hf != null)) {
+			if ((this.RefreshServicesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RefreshServicesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -236,11 +236,11 @@ namespace VimApi {
 		/// event args can expose the boolean answer.
 		/// </summary>
 		private void OnCheckIfMasterSnmpAgentRunningOperationCompleted(object arg) {
-			if ((this.hg != null)) {
+			if ((this.CheckIfMasterSnmpAgentRunningCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results is passed even when Error is set; a handler should check Error before
 				// reading the result.
-				this.hg(this, new CheckIfMasterSnmpAgentRunningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CheckIfMasterSnmpAgentRunningCompleted(this, new CheckIfMasterSnmpAgentRunningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -283,12 +283,12 @@ namespace VimApi {
 		}
 
 		/// <summary>
-		/// Forwards completion to hh only when a handler is attached.
+		/// Forwards completion to UpdateSnmpConfigCompleted only when a handler is attached.
 		/// </summary>
 		private void OnUpdateSnmpConfigOperationCompleted(object arg) {
-			if ((this.hh != null)) {
+			if ((this.UpdateSnmpConfigCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateSnmpConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -326,12 +326,12 @@ namespace VimApi {
 		}
 
 		/// <summary>
-		/// Forwards completion to hi only when a handler is attached.
+		/// Forwards completion to RestartMasterSnmpAgentCompleted only when a handler is attached.
 		/// </summary>
 		private void OnRestartMasterSnmpAgentOperationCompleted(object arg) {
-			if ((this.hi != null)) {
+			if ((this.RestartMasterSnmpAgentCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RestartMasterSnmpAgentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -369,12 +369,12 @@ namespace VimApi {
 		}
 
 		/// <summary>
-		/// Forwards completion to hj only when a handler is attached.
+		/// Forwards completion to StopMasterSnmpAgentCompleted only when a handler is attached.
 		/// </summary>
 		private void OnStopMasterSnmpAgentOperationCompleted(object arg) {
-			if ((this.hj != null)) {
+			if ((this.StopMasterSnmpAgentCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.StopMasterSnmpAgentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -427,9 +427,9 @@ namespace VimApi {
 		/// Error before reading it.
 		/// </summary>
 		private void OnRetrieveDiskPartitionInfoOperationCompleted(object arg) {
-			if ((this.hk != null)) {
+			if ((this.RetrieveDiskPartitionInfoCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hk(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RetrieveDiskPartitionInfoCompleted(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -50,7 +50,7 @@ namespace VimApi {
         /// <remarks/>
         public void AddInternetScsiSendTargetsAsync(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaSendTarget[] targets, object userState) {
             // The delegate is created once, on first use, and then reused for every later call.
-            // This means a check of ib happens when the call completes, not when it starts, so a
+            // This means a check of AddInternetScsiSendTargetsCompleted happens when the call completes, not when it starts, so a
             // handler attached in between still gets the result.
             if ((this.AddInternetScsiSendTargetsOperationCompleted == null)) {
                 this.AddInternetScsiSendTargetsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddInternetScsiSendTargetsOperationCompleted);
@@ -65,17 +65,17 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs on the context captured when InvokeAsync was called, so handlers attached to ib see
+        /// Runs on the context captured when InvokeAsync was called, so handlers attached to AddInternetScsiSendTargetsCompleted see
         /// completion there rather than on a worker thread. With no handler attached the result is
         /// dropped, and any Error it carries is never raised.
         /// </summary>
         private void OnAddInternetScsiSendTargetsOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.AddInternetScsiSendTargetsCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class for
                 // this operation. Since the SOAP method returns void, only Error, Cancelled and
                 // UserState are passed on, in a plain AsyncCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddInternetScsiSendTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -121,13 +121,13 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Same pattern as the send-target add completion, but it reports through ic. The result is
+        /// Same pattern as the send-target add completion, but it reports through RemoveInternetScsiSendTargetsCompleted. The result is
         /// dropped when no handler is attached.
         /// </summary>
         private void OnRemoveInternetScsiSendTargetsOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.RemoveInternetScsiSendTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveInternetScsiSendTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -172,12 +172,12 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Reports through ie. The completion is lost when ie is null.
+        /// Reports through AddInternetScsiStaticTargetsCompleted. The completion is lost when AddInternetScsiStaticTargetsCompleted is null.
         /// </summary>
         private void OnAddInternetScsiStaticTargetsOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.AddInternetScsiStaticTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddInternetScsiStaticTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -222,12 +222,12 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Reports through ig. With no handler attached, any error on the call goes unseen.
+        /// Reports through RemoveInternetScsiStaticTargetsCompleted. With no handler attached, any error on the call goes unseen.
         /// </summary>
         private void OnRemoveInternetScsiStaticTargetsOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.RemoveInternetScsiStaticTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveInternetScsiStaticTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -268,12 +268,12 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Reports through ih. With no handler attached, nothing is raised.
+        /// Reports through EnableMultipathPathCompleted. With no handler attached, nothing is raised.
         /// </summary>
         private void OnEnableMultipathPathOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.EnableMultipathPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableMultipathPathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -315,12 +315,12 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Reports through ii. The completion is dropped when ii is null.
+        /// Reports through DisableMultipathPathCompleted. The completion is dropped when DisableMultipathPathCompleted is null.
         /// </summary>
         private void OnDisableMultipathPathOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.DisableMultipathPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ii(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableMultipathPathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,13 +366,13 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Reports through ij. The policy call returns nothing, so only the error, the cancel state
+        /// Reports through SetMultipathLunPolicyCompleted. The policy call returns nothing, so only the error, the cancel state
         /// and the user state reach the handler.
         /// </summary>
         private void OnSetMultipathLunPolicyOperationCompleted(object arg) {
-            if ((this.ij != null)) {
+            if ((this.SetMultipathLunPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ij(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMultipathLunPolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -54,16 +54,16 @@ namespace VimApi {
         /// <summary>
         /// Runs as the SendOrPostCallback for RefreshStorageSystemAsync; arg is the
         /// InvokeCompletedEventArgs built by InvokeAsync, so the cast holds only for that path.
-        /// When ik is null the completion is dropped, and any error in invokeArgs.Error is never
+        /// When RefreshStorageSystemCompleted is null the completion is dropped, and any error in invokeArgs.Error is never
         /// seen.
         /// </summary>
         private void OnRefreshStorageSystemOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.RefreshStorageSystemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are passed on because this operation returns
                 // nothing. A fault from the server reaches the handler here instead of being
                 // thrown.
-                this.ik(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshStorageSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,12 +105,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Same pattern as the storage refresh handler. Nothing is raised while il is null.
+        /// Same pattern as the storage refresh handler. Nothing is raised while UpdateIpConfigCompleted is null.
         /// </summary>
         private void OnUpdateIpConfigOperationCompleted(object arg) {
-            if ((this.il != null)) {
+            if ((this.UpdateIpConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.il(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIpConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,13 +151,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while im is null. The result carries no value, only the error, cancel
+        /// Nothing is raised while SelectVnicCompleted is null. The result carries no value, only the error, cancel
         /// flag and user state.
         /// </summary>
         private void OnSelectVnicOperationCompleted(object arg) {
-            if ((this.im != null)) {
+            if ((this.SelectVnicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.im(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SelectVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,12 +194,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while io is null.
+        /// Nothing is raised while DeselectVnicCompleted is null.
         /// </summary>
         private void OnDeselectVnicOperationCompleted(object arg) {
-            if ((this.io != null)) {
+            if ((this.DeselectVnicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.io(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeselectVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,12 +249,12 @@ namespace VimApi {
         /// <summary>
         /// Unlike the void operations, this passes invokeArgs.Results into
         /// QueryOptionsCompletedEventArgs so the handler can read the returned options. Nothing is
-        /// raised while iq is null.
+        /// raised while QueryOptionsCompleted is null.
         /// </summary>
         private void OnQueryOptionsOperationCompleted(object arg) {
-            if ((this.iq != null)) {
+            if ((this.QueryOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iq(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryOptionsCompleted(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,12 +300,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while ir is null.
+        /// Nothing is raised while UpdateOptionsCompleted is null.
         /// </summary>
         private void OnUpdateOptionsOperationCompleted(object arg) {
-            if ((this.ir != null)) {
+            if ((this.UpdateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ir(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,13 +343,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while it is null. After a remove, later calls that use the same
+        /// Nothing is raised while RemoveScheduledTaskCompleted is null. After a remove, later calls that use the same
         /// reference will reach a task the server no longer holds.
         /// </summary>
         private void OnRemoveScheduledTaskOperationCompleted(object arg) {
-            if ((this.it != null)) {
+            if ((this.RemoveScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.it(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,12 +391,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while iu is null.
+        /// Nothing is raised while ReconfigureScheduledTaskCompleted is null.
         /// </summary>
         private void OnReconfigureScheduledTaskOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.ReconfigureScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -27,18 +27,18 @@ namespace VimApi {
         }
 
         /// <summary>
-        /// Raises w only when a handler is attached. Otherwise the result, including any error, is
+        /// Raises MoveHostInto_TaskCompleted only when a handler is attached. Otherwise the result, including any error, is
         /// dropped without being seen.
         /// </summary>
         private void OnMoveHostInto_TaskOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.MoveHostInto_TaskCompleted != null)) {
                 // InvokeAsync always passes InvokeCompletedEventArgs to this callback, so the cast
                 // does not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed arguments.
                 // When Error is set, reading the result from those arguments throws instead of
                 // returning a value.
-                this.w(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveHostInto_TaskCompleted(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -96,10 +96,10 @@ namespace VimApi {
 
         private void OnAddCustomFieldDefOperationCompleted(object arg) {
             // Raises x only when a handler is attached. The completion is otherwise dropped.
-            if ((this.x != null)) {
+            if ((this.AddCustomFieldDefCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors reach the handler through the event arguments. Nothing is thrown here.
-                this.x(this, new AddCustomFieldDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCustomFieldDefCompleted(this, new AddCustomFieldDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -147,9 +147,9 @@ namespace VimApi {
         private void OnRemoveCustomFieldDefOperationCompleted(object arg) {
             // Raises y only when a handler is attached. There is no result, so the plain
             // AsyncCompletedEventArgs carries just the error, cancel flag and userState.
-            if ((this.y != null)) {
+            if ((this.RemoveCustomFieldDefCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveCustomFieldDefCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -199,9 +199,9 @@ namespace VimApi {
         private void OnRenameCustomFieldDefOperationCompleted(object arg) {
             // Raises z only when a handler is attached. Errors arrive in the arguments and are not
             // thrown.
-            if ((this.z != null)) {
+            if ((this.RenameCustomFieldDefCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameCustomFieldDefCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -252,10 +252,10 @@ namespace VimApi {
         }
 
         private void OnSetFieldOperationCompleted(object arg) {
-            // Raises aa only when a handler is attached.
-            if ((this.aa != null)) {
+            // Raises SetFieldCompleted only when a handler is attached.
+            if ((this.SetFieldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetFieldCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -305,11 +305,11 @@ namespace VimApi {
         }
 
         private void OnDoesCustomizationSpecExistOperationCompleted(object arg) {
-            // Raises ab only when a handler is attached. When Error is set, reading the result
+            // Raises DoesCustomizationSpecExistCompleted only when a handler is attached. When Error is set, reading the result
             // from the arguments throws.
-            if ((this.ab != null)) {
+            if ((this.DoesCustomizationSpecExistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new DoesCustomizationSpecExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DoesCustomizationSpecExistCompleted(this, new DoesCustomizationSpecExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -356,10 +356,10 @@ namespace VimApi {
         }
 
         private void OnGetCustomizationSpecOperationCompleted(object arg) {
-            // Raises ac only when a handler is attached.
-            if ((this.ac != null)) {
+            // Raises GetCustomizationSpecCompleted only when a handler is attached.
+            if ((this.GetCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new GetCustomizationSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomizationSpecCompleted(this, new GetCustomizationSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -404,10 +404,10 @@ namespace VimApi {
         }
 
         private void OnCreateCustomizationSpecOperationCompleted(object arg) {
-            // Raises ad only when a handler is attached.
-            if ((this.ad != null)) {
+            // Raises CreateCustomizationSpecCompleted only when a handler is attached.
+            if ((this.CreateCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -51,13 +51,13 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     /// cancelled.
     /// </summary>
     private void OnReconfigureHostForDAS_TaskOperationCompleted(object arg) {
-        // When br is null the result is dropped silently, and any error in invokeArgs is never
+        // When ReconfigureHostForDAS_TaskCompleted is null the result is dropped silently, and any error in invokeArgs is never
         // observed.
-        if ((this.br != null)) {
+        if ((this.ReconfigureHostForDAS_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error, Cancelled and UserState are forwarded unchanged. Reading the result
             // from the args is only valid when Error is null and Cancelled is false.
-            this.br(this, new ReconfigureHostForDAS_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ReconfigureHostForDAS_TaskCompleted(this, new ReconfigureHostForDAS_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -105,13 +105,13 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     /// <summary>
-    /// The same rule applies as for the other completion handlers: if bs is null, the outcome,
+    /// The same rule applies as for the other completion handlers: if QueryLicenseSourceAvailabilityCompleted is null, the outcome,
     /// including any error, is discarded.
     /// </summary>
     private void OnQueryLicenseSourceAvailabilityOperationCompleted(object arg) {
-        if ((this.bs != null)) {
+        if ((this.QueryLicenseSourceAvailabilityCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bs(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryLicenseSourceAvailabilityCompleted(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -155,12 +155,12 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     /// <summary>
-    /// If bt is null, the completion is discarded.
+    /// If QueryLicenseUsageCompleted is null, the completion is discarded.
     /// </summary>
     private void OnQueryLicenseUsageOperationCompleted(object arg) {
-        if ((this.bt != null)) {
+        if ((this.QueryLicenseUsageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bt(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryLicenseUsageCompleted(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -211,10 +211,10 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     /// args class.
     /// </summary>
     private void OnSetLicenseEditionOperationCompleted(object arg) {
-        // If bu is null, any error from the call is lost.
-        if ((this.bu != null)) {
+        // If SetLicenseEditionCompleted is null, any error from the call is lost.
+        if ((this.SetLicenseEditionCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SetLicenseEditionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -266,12 +266,12 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     /// <summary>
-    /// If bv is null, the completion is discarded.
+    /// If CheckLicenseFeatureCompleted is null, the completion is discarded.
     /// </summary>
     private void OnCheckLicenseFeatureOperationCompleted(object arg) {
-        if ((this.bv != null)) {
+        if ((this.CheckLicenseFeatureCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bv(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CheckLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -320,12 +320,12 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     /// <summary>
-    /// If bw is null, the completion is discarded.
+    /// If EnableFeatureCompleted is null, the completion is discarded.
     /// </summary>
     private void OnEnableFeatureOperationCompleted(object arg) {
-        if ((this.bw != null)) {
+        if ((this.EnableFeatureCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bw(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.EnableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -373,12 +373,12 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     /// <summary>
-    /// If bx is null, the completion is discarded.
+    /// If DisableFeatureCompleted is null, the completion is discarded.
     /// </summary>
     private void OnDisableFeatureOperationCompleted(object arg) {
-        if ((this.bx != null)) {
+        if ((this.DisableFeatureCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bx(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DisableFeatureCompleted(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

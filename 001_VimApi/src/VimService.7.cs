@@ -34,14 +34,14 @@ namespace VimApi {
         /// with this callback.
         /// </summary>
         private void OnConfigureLicenseSourceOperationCompleted(object arg) {
-            // If no handler is attached to bz, the result and any error are silently dropped,
+            // If no handler is attached to ConfigureLicenseSourceCompleted, the result and any error are silently dropped,
             // because nothing else reads them.
-            if ((this.bz != null)) {
+            if ((this.ConfigureLicenseSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation has no return value, so only the error, cancellation flag and
                 // user state are forwarded. A server fault arrives here as Error rather than being
                 // thrown.
-                this.bz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfigureLicenseSourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -93,13 +93,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Forwards completion to ca only when a handler is attached. Otherwise the outcome is
+        /// Forwards completion to ReloadCompleted only when a handler is attached. Otherwise the outcome is
         /// discarded.
         /// </summary>
         private void OnReloadOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.ReloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReloadCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -144,12 +144,12 @@ namespace VimApi {
         
         /// <summary>
         /// Rename returns data, so the raw Results array is wrapped in
-        /// Rename_TaskCompletedEventArgs, which exposes it to the handler on cb.
+        /// Rename_TaskCompletedEventArgs, which exposes it to the handler on Rename_TaskCompleted.
         /// </summary>
         private void OnRename_TaskOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.Rename_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Rename_TaskCompleted(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -184,13 +184,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// This is the same completion shape as for rename, delivered to cc with the task reference
+        /// This is the same completion shape as for rename, delivered to Destroy_TaskCompleted with the task reference
         /// inside Destroy_TaskCompletedEventArgs.
         /// </summary>
         private void OnDestroy_TaskOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.Destroy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Destroy_TaskCompleted(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -222,13 +222,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Completion goes to cd with no result payload, just the error, cancellation flag and user
+        /// Completion goes to DestroyNetworkCompleted with no result payload, just the error, cancellation flag and user
         /// state.
         /// </summary>
         private void OnDestroyNetworkOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.DestroyNetworkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyNetworkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -266,13 +266,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// The summary reaches the handler on ce through
+        /// The summary reaches the handler on QueryPerfProviderSummaryCompleted through
         /// QueryPerfProviderSummaryCompletedEventArgs.
         /// </summary>
         private void OnQueryPerfProviderSummaryOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.QueryPerfProviderSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new QueryPerfProviderSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerfProviderSummaryCompleted(this, new QueryPerfProviderSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -334,13 +334,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// The array of available metric ids reaches the handler on cf through
+        /// The array of available metric ids reaches the handler on QueryAvailablePerfMetricCompleted through
         /// QueryAvailablePerfMetricCompletedEventArgs.
         /// </summary>
         private void OnQueryAvailablePerfMetricOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.QueryAvailablePerfMetricCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new QueryAvailablePerfMetricCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailablePerfMetricCompleted(this, new QueryAvailablePerfMetricCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -378,13 +378,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Counter information reaches the handler on cg through
+        /// Counter information reaches the handler on QueryPerfCounterCompleted through
         /// QueryPerfCounterCompletedEventArgs.
         /// </summary>
         private void OnQueryPerfCounterOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.QueryPerfCounterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new QueryPerfCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerfCounterCompleted(this, new QueryPerfCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

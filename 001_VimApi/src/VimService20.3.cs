@@ -32,15 +32,15 @@ namespace VimApi {
         
         /// <summary>
         /// This method is invoked once per finished AddStandaloneHost_Task call, with an
-        /// InvokeCompletedEventArgs. If bb is null, the result, including any Error, is dropped
+        /// InvokeCompletedEventArgs. If AddStandaloneHost_TaskCompleted is null, the result, including any Error, is dropped
         /// without notice.
         /// </summary>
         private void OnAddStandaloneHost_TaskOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.AddStandaloneHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are forwarded unchanged, so a faulted call still
-                // reaches bb and must be checked there.
-                this.bb(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // reaches AddStandaloneHost_TaskCompleted and must be checked there.
+                this.AddStandaloneHost_TaskCompleted(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,12 +96,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If bc is null, the completion and any Error are discarded.
+        /// If CreateDatacenterCompleted is null, the completion and any Error are discarded.
         /// </summary>
         private void OnCreateDatacenterOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.CreateDatacenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new CreateDatacenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateDatacenterCompleted(this, new CreateDatacenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -148,12 +148,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If bd is null, the task reference and any Error are lost.
+        /// If UnregisterAndDestroy_TaskCompleted is null, the task reference and any Error are lost.
         /// </summary>
         private void OnUnregisterAndDestroy_TaskOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.UnregisterAndDestroy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new UnregisterAndDestroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnregisterAndDestroy_TaskCompleted(this, new UnregisterAndDestroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -199,9 +199,9 @@ namespace VimApi {
         
         private void OnSetCollectorPageSizeOperationCompleted(object arg) {
             // Void operations carry no Results, so a plain AsyncCompletedEventArgs is used.
-            if ((this.be != null)) {
+            if ((this.SetCollectorPageSizeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetCollectorPageSizeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -241,10 +241,10 @@ namespace VimApi {
         }
         
         private void OnRewindCollectorOperationCompleted(object arg) {
-            // If bf is null, a failed rewind goes unnoticed.
-            if ((this.bf != null)) {
+            // If RewindCollectorCompleted is null, a failed rewind goes unnoticed.
+            if ((this.RewindCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RewindCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -282,10 +282,10 @@ namespace VimApi {
         }
         
         private void OnResetCollectorOperationCompleted(object arg) {
-            // If bg is null, the outcome of the reset is discarded.
-            if ((this.bg != null)) {
+            // If ResetCollectorCompleted is null, the outcome of the reset is discarded.
+            if ((this.ResetCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -324,10 +324,10 @@ namespace VimApi {
         }
         
         private void OnDestroyCollectorOperationCompleted(object arg) {
-            // If bh is null, a failure to destroy the collector is not reported anywhere.
-            if ((this.bh != null)) {
+            // If DestroyCollectorCompleted is null, a failure to destroy the collector is not reported anywhere.
+            if ((this.DestroyCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -373,10 +373,10 @@ namespace VimApi {
         }
         
         private void OnQueryHostConnectionInfoOperationCompleted(object arg) {
-            // If bi is null, the connection info and any Error are dropped.
-            if ((this.bi != null)) {
+            // If QueryHostConnectionInfoCompleted is null, the connection info and any Error are dropped.
+            if ((this.QueryHostConnectionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryHostConnectionInfoCompleted(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -419,10 +419,10 @@ namespace VimApi {
         }
         
         private void OnUpdateSystemResourcesOperationCompleted(object arg) {
-            // If bj is null, a failed update is never seen by the caller.
-            if ((this.bj != null)) {
+            // If UpdateSystemResourcesCompleted is null, a failed update is never seen by the caller.
+            if ((this.UpdateSystemResourcesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSystemResourcesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -9,8 +9,6 @@ namespace VimApi
     using System.Web.Services.Description;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VimApi.HostNumaNode[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VimApi.DynamicArray))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VimApi.DynamicData))]
@@ -155,27 +153,7 @@ namespace VimApi
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(short[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(long[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(string[]))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback PowerOffVM_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SuspendVM_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ResetVM_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ShutdownGuestOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RebootGuestOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback StandbyGuestOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AnswerVMOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CustomizeVM_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CheckCustomizationSpecOperationCompleted;
         
         /// <remarks/>
         public event PowerOffVM_TaskCompletedEventHandler PowerOffVM_TaskCompleted;

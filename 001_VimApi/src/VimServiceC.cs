@@ -60,15 +60,15 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Completion is raised only if a handler is attached to gf; with no handler the result,
+        /// Completion is raised only if a handler is attached to ReconfigureServiceConsoleReservationCompleted; with no handler the result,
         /// including any error, is dropped silently.
         /// </summary>
         private void OnReconfigureServiceConsoleReservationOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.ReconfigureServiceConsoleReservationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are forwarded, because this operation
                 // has no result to report.
-                this.gf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureServiceConsoleReservationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,11 +124,11 @@ namespace VimApi {
         /// HostNetworkConfigResult from UpdateNetworkConfigCompletedEventArgs.
         /// </summary>
         private void OnUpdateNetworkConfigOperationCompleted(object arg) {
-            // Completion is reported only when a handler is attached to gg; otherwise the result
+            // Completion is reported only when a handler is attached to UpdateNetworkConfigCompleted; otherwise the result
             // is discarded.
-            if ((this.gg != null)) {
+            if ((this.UpdateNetworkConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new UpdateNetworkConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateNetworkConfigCompleted(this, new UpdateNetworkConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,10 +163,10 @@ namespace VimApi {
         }
         
         private void OnUpdateDnsConfigOperationCompleted(object arg) {
-            // With no handler attached to gh, the completion, including any error, is ignored.
-            if ((this.gh != null)) {
+            // With no handler attached to UpdateDnsConfigCompleted, the completion, including any error, is ignored.
+            if ((this.UpdateDnsConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDnsConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,10 +205,10 @@ namespace VimApi {
         }
         
         private void OnUpdateIpRouteConfigOperationCompleted(object arg) {
-            // With no handler attached to gi, the completion is ignored.
-            if ((this.gi != null)) {
+            // With no handler attached to UpdateIpRouteConfigCompleted, the completion is ignored.
+            if ((this.UpdateIpRouteConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIpRouteConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,10 +247,10 @@ namespace VimApi {
         }
         
         private void OnUpdateConsoleIpRouteConfigOperationCompleted(object arg) {
-            // With no handler attached to gj, the completion is ignored.
-            if ((this.gj != null)) {
+            // With no handler attached to UpdateConsoleIpRouteConfigCompleted, the completion is ignored.
+            if ((this.UpdateConsoleIpRouteConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateConsoleIpRouteConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,10 +292,10 @@ namespace VimApi {
         }
         
         private void OnAddVirtualSwitchOperationCompleted(object arg) {
-            // With no handler attached to gk, the completion is ignored.
-            if ((this.gk != null)) {
+            // With no handler attached to AddVirtualSwitchCompleted, the completion is ignored.
+            if ((this.AddVirtualSwitchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,10 +332,10 @@ namespace VimApi {
         }
         
         private void OnRemoveVirtualSwitchOperationCompleted(object arg) {
-            // With no handler attached to gl, the completion is ignored.
-            if ((this.gl != null)) {
+            // With no handler attached to RemoveVirtualSwitchCompleted, the completion is ignored.
+            if ((this.RemoveVirtualSwitchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,10 +7,6 @@ namespace VimApi {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ManagedObjectReference[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNumaNode[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(int[]))]
@@ -268,19 +264,5 @@ namespace VimApi {
         /// <remarks/>
         public event PowerOnVM_TaskCompletedEventHandler PowerOnVM_TaskCompleted;
         
-        /// <remarks/>
-        public event PowerOffVM_TaskCompletedEventHandler PowerOffVM_TaskCompleted;
-        
-        /// <remarks/>
-        public event SuspendVM_TaskCompletedEventHandler SuspendVM_TaskCompleted;
-        
-        /// <remarks/>
-        public event ResetVM_TaskCompletedEventHandler ResetVM_TaskCompleted;
-        
-        /// <remarks/>
-        public event ShutdownGuestCompletedEventHandler ShutdownGuestCompleted;
-        
-        /// <remarks/>
-        public event RebootGuestCompletedEventHandler RebootGuestCompleted;
     }
 }

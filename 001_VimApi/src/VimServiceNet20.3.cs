@@ -10,18 +10,10 @@ namespace VimApi {
         /// one reports the end of the matching Async call on this proxy. A handler added after that
         /// call has already finished does not see it, so subscribe before starting the call.
         /// </summary>
-        public event StandbyGuestCompletedEventHandler StandbyGuestCompleted;
-        
-        public event AnswerVMCompletedEventHandler AnswerVMCompleted;
-        
         /// <summary>
         /// Each event's type is its own delegate, so a handler for one operation cannot be attached
         /// to another operation's event by mistake.
         /// </summary>
-        public event CustomizeVM_TaskCompletedEventHandler CustomizeVM_TaskCompleted;
-        
-        public event CheckCustomizationSpecCompletedEventHandler CheckCustomizationSpecCompleted;
-        
         public event MigrateVM_TaskCompletedEventHandler MigrateVM_TaskCompleted;
         
         public event RelocateVM_TaskCompletedEventHandler RelocateVM_TaskCompleted;

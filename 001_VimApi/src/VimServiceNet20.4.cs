@@ -1,8 +1,5 @@
 namespace VimApi {
 /// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(ManagedObjectReference[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(int[]))]
@@ -147,7 +144,6 @@ namespace VimApi {
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceOption[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceConfigSpec[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSCSISharing[]))]
-[System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
 public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     /// <remarks/>

@@ -17,44 +17,44 @@ namespace VimApi {
         public event RetrieveEntityScheduledTaskCompletedEventHandler RetrieveEntityScheduledTaskCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ix += value;
+                this.retrieveEntityScheduledTaskCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ix -= value;
+                this.retrieveEntityScheduledTaskCompleted -= value;
             }
         }
 
         public event RevertToSnapshot_TaskCompletedEventHandler RevertToSnapshot_TaskCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.iy += value;
+                this.revertToSnapshot_TaskCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.iy -= value;
+                this.revertToSnapshot_TaskCompleted -= value;
             }
         }
 
         public event RemoveSnapshot_TaskCompletedEventHandler RemoveSnapshot_TaskCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.iz += value;
+                this.removeSnapshot_TaskCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.iz -= value;
+                this.removeSnapshot_TaskCompleted -= value;
             }
         }
 
         public event RenameSnapshotCompletedEventHandler RenameSnapshotCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ja += value;
+                this.renameSnapshotCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ja -= value;
+                this.renameSnapshotCompleted -= value;
             }
         }
 
@@ -96,17 +96,17 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs on the posted completion; if no handler is attached to a the result is dropped
+        /// Runs on the posted completion; if no handler is attached to DestroyPropertyFilterCompleted the result is dropped
         /// silently, including any Error from the call.
         /// </summary>
         private void OnDestroyPropertyFilterOperationCompleted(object arg) {
             // The event field is read twice, in the test and the call, so a handler removed on
             // another thread in between can leave a null delegate at invocation.
-            if ((this.a != null)) {
+            if ((this.DestroyPropertyFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no results, so only Error, Cancelled and UserState are
                 // forwarded through the plain AsyncCompletedEventArgs.
-                this.a(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPropertyFilterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -159,11 +159,11 @@ namespace VimApi {
         }
         
         private void OnCreateFilterOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.CreateFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args class receives the raw Results array; its Result property reads
                 // results[0] and throws if Error is set or Cancelled is true.
-                this.b(this, new CreateFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFilterCompleted(this, new CreateFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -207,9 +207,9 @@ namespace VimApi {
         }
         
         private void OnRetrievePropertiesOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.RetrievePropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new RetrievePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrievePropertiesCompleted(this, new RetrievePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -251,9 +251,9 @@ namespace VimApi {
         }
         
         private void OnCheckForUpdatesOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.CheckForUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckForUpdatesCompleted(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -297,9 +297,9 @@ namespace VimApi {
         }
         
         private void OnWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.WaitForUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WaitForUpdatesCompleted(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -336,13 +336,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Same shape as the other void completions: with no handler on g, errors from the cancel
+        /// Same shape as the other void completions: with no handler on CancelWaitForUpdatesCompleted, errors from the cancel
         /// call are discarded.
         /// </summary>
         private void OnCancelWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.CancelWaitForUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelWaitForUpdatesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -401,9 +401,9 @@ namespace VimApi {
         /// and cancel checks pass.
         /// </summary>
         private void OnAddAuthorizationRoleOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.AddAuthorizationRoleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new AddAuthorizationRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddAuthorizationRoleCompleted(this, new AddAuthorizationRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

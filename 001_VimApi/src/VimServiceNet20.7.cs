@@ -32,15 +32,15 @@ namespace VimApi {
         }
         
         private void OnUpdateVirtualNicOperationCompleted(object arg) {
-            // When no handler is attached to gu, the completion is dropped. That includes any
+            // When no handler is attached to UpdateVirtualNicCompleted, the completion is dropped. That includes any
             // Error, so a failed call with no subscriber goes unnoticed.
-            if ((this.gu != null)) {
+            if ((this.UpdateVirtualNicCompleted != null)) {
                 // The cast holds because InvokeAsync always hands an InvokeCompletedEventArgs to
                 // this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so only Error, Cancelled and UserState are
                 // passed on. Callers must check Error before treating the update as done.
-                this.gu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,13 +97,13 @@ namespace VimApi {
         }
         
         private void OnAddServiceConsoleVirtualNicOperationCompleted(object arg) {
-            // If gv has no subscriber, the string result and any error are discarded.
-            if ((this.gv != null)) {
+            // If AddServiceConsoleVirtualNicCompleted has no subscriber, the string result and any error are discarded.
+            if ((this.AddServiceConsoleVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through, so the returned string can be read from the event
                 // args. Reading it after an error or cancellation throws instead of returning a
                 // value.
-                this.gv(this, new AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddServiceConsoleVirtualNicCompleted(this, new AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,10 +142,10 @@ namespace VimApi {
         }
         
         private void OnRemoveServiceConsoleVirtualNicOperationCompleted(object arg) {
-            // Without a gw subscriber, the outcome of the removal is never reported.
-            if ((this.gw != null)) {
+            // Without a RemoveServiceConsoleVirtualNicCompleted subscriber, the outcome of the removal is never reported.
+            if ((this.RemoveServiceConsoleVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,10 +185,10 @@ namespace VimApi {
         }
         
         private void OnUpdateServiceConsoleVirtualNicOperationCompleted(object arg) {
-            // Without a gx subscriber, errors from the update are not surfaced.
-            if ((this.gx != null)) {
+            // Without a UpdateServiceConsoleVirtualNicCompleted subscriber, errors from the update are not surfaced.
+            if ((this.UpdateServiceConsoleVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,10 +225,10 @@ namespace VimApi {
         }
         
         private void OnRestartServiceConsoleVirtualNicOperationCompleted(object arg) {
-            // Without a gy subscriber, a failed restart is not reported.
-            if ((this.gy != null)) {
+            // Without a RestartServiceConsoleVirtualNicCompleted subscriber, a failed restart is not reported.
+            if ((this.RestartServiceConsoleVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RestartServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,10 +261,10 @@ namespace VimApi {
         }
         
         private void OnRefreshNetworkSystemOperationCompleted(object arg) {
-            // Without a gz subscriber, the refresh result, including failure, is lost.
-            if ((this.gz != null)) {
+            // Without a RefreshNetworkSystemCompleted subscriber, the refresh result, including failure, is lost.
+            if ((this.RefreshNetworkSystemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshNetworkSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,11 +304,11 @@ namespace VimApi {
         }
         
         private void OnUpdateServicePolicyOperationCompleted(object arg) {
-            // Without an ha subscriber, a rejected policy goes unnoticed when this async form is
+            // Without a UpdateServicePolicyCompleted subscriber, a rejected policy goes unnoticed when this async form is
             // used.
-            if ((this.ha != null)) {
+            if ((this.UpdateServicePolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServicePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,10 +345,10 @@ namespace VimApi {
         }
         
         private void OnStartServiceOperationCompleted(object arg) {
-            // Without an hb subscriber, a failed start is not reported.
-            if ((this.hb != null)) {
+            // Without a StartServiceCompleted subscriber, a failed start is not reported.
+            if ((this.StartServiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -29,15 +29,15 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// This runs through the captured synchronization context when the call ends. If gm is
+        /// This runs through the captured synchronization context when the call ends. If UpdateVirtualSwitchCompleted is
         /// null, nothing is raised, and any Error in invokeArgs is dropped unseen.
         /// </summary>
         private void OnUpdateVirtualSwitchOperationCompleted(object arg) {
-            if ((this.gm != null)) {
+            if ((this.UpdateVirtualSwitchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result, so only the error, cancellation flag and user
                 // state are passed on.
-                this.gm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,12 +91,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If gn is null, the completion and any Error are dropped.
+        /// If AddPortGroupCompleted is null, the completion and any Error are dropped.
         /// </summary>
         private void OnAddPortGroupOperationCompleted(object arg) {
-            if ((this.gn != null)) {
+            if ((this.AddPortGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,12 +141,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If go is null, the completion and any Error are dropped.
+        /// If RemovePortGroupCompleted is null, the completion and any Error are dropped.
         /// </summary>
         private void OnRemovePortGroupOperationCompleted(object arg) {
-            if ((this.go != null)) {
+            if ((this.RemovePortGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.go(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemovePortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,12 +192,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If gp is null, the completion and any Error are dropped.
+        /// If UpdatePortGroupCompleted is null, the completion and any Error are dropped.
         /// </summary>
         private void OnUpdatePortGroupOperationCompleted(object arg) {
-            if ((this.gp != null)) {
+            if ((this.UpdatePortGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,12 +243,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If gq is null, the completion and any Error are dropped.
+        /// If UpdatePhysicalNicLinkSpeedCompleted is null, the completion and any Error are dropped.
         /// </summary>
         private void OnUpdatePhysicalNicLinkSpeedOperationCompleted(object arg) {
-            if ((this.gq != null)) {
+            if ((this.UpdatePhysicalNicLinkSpeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePhysicalNicLinkSpeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,12 +300,12 @@ namespace VimApi {
         
         /// <summary>
         /// Unlike the void operations, this passes invokeArgs.Results on, so the event arguments
-        /// can expose the hint array. If gr is null, both the result and any Error are dropped.
+        /// can expose the hint array. If QueryNetworkHintCompleted is null, both the result and any Error are dropped.
         /// </summary>
         private void OnQueryNetworkHintOperationCompleted(object arg) {
-            if ((this.gr != null)) {
+            if ((this.QueryNetworkHintCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gr(this, new QueryNetworkHintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryNetworkHintCompleted(this, new QueryNetworkHintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,13 +359,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Results are passed on so the string result reaches the handler. If gs is null, it is
+        /// Results are passed on so the string result reaches the handler. If AddVirtualNicCompleted is null, it is
         /// lost along with any Error.
         /// </summary>
         private void OnAddVirtualNicOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.AddVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddVirtualNicCompleted(this, new AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,12 +407,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If gt is null, the completion and any Error are dropped.
+        /// If RemoveVirtualNicCompleted is null, the completion and any Error are dropped.
         /// </summary>
         private void OnRemoveVirtualNicOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.RemoveVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

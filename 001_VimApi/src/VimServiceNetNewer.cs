@@ -35,18 +35,18 @@ using System.Web.Services.Description;
 
         /// <summary>
         /// This runs on the context captured when InvokeAsync was called, for example the UI
-        /// thread. If no handler is attached to au, the completion, including any Error it carries,
+        /// thread. If no handler is attached to QueryConfigOptionCompleted, the completion, including any Error it carries,
         /// is silently dropped.
         /// </summary>
         private void OnQueryConfigOptionOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.QueryConfigOptionCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // cannot fail for completions that come from the base class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A handler
                 // must check Error and Cancelled before reading the result, because a failed or
                 // cancelled call leaves no usable Results.
-                this.au(this, new QueryConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryConfigOptionCompleted(this, new QueryConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -104,13 +104,13 @@ using System.Web.Services.Description;
         }
 
         /// <summary>
-        /// Raises av only if a handler is attached; otherwise the result and any error are
+        /// Raises QueryConfigTargetCompleted only if a handler is attached; otherwise the result and any error are
         /// discarded.
         /// </summary>
         private void OnQueryConfigTargetOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.QueryConfigTargetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new QueryConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryConfigTargetCompleted(this, new QueryConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -157,12 +157,12 @@ using System.Web.Services.Description;
         }
 
         /// <summary>
-        /// Completions with no handler attached to aw are dropped, including failures.
+        /// Completions with no handler attached to CreateFolderCompleted are dropped, including failures.
         /// </summary>
         private void OnCreateFolderOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.CreateFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFolderCompleted(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,12 +213,12 @@ using System.Web.Services.Description;
         }
 
         /// <summary>
-        /// Completions with no handler attached to ax are dropped.
+        /// Completions with no handler attached to MoveIntoFolder_TaskCompleted are dropped.
         /// </summary>
         private void OnMoveIntoFolder_TaskOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.MoveIntoFolder_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoFolder_TaskCompleted(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -275,12 +275,12 @@ using System.Web.Services.Description;
         }
 
         /// <summary>
-        /// Completions with no handler attached to ay are dropped.
+        /// Completions with no handler attached to CreateVM_TaskCompleted are dropped.
         /// </summary>
         private void OnCreateVM_TaskOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.CreateVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVM_TaskCompleted(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -341,12 +341,12 @@ using System.Web.Services.Description;
         }
 
         /// <summary>
-        /// Completions with no handler attached to az are dropped.
+        /// Completions with no handler attached to RegisterVM_TaskCompleted are dropped.
         /// </summary>
         private void OnRegisterVM_TaskOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.RegisterVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterVM_TaskCompleted(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -393,12 +393,12 @@ using System.Web.Services.Description;
         }
 
         /// <summary>
-        /// Completions with no handler attached to ba are dropped.
+        /// Completions with no handler attached to CreateClusterCompleted are dropped.
         /// </summary>
         private void OnCreateClusterOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.CreateClusterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateClusterCompleted(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

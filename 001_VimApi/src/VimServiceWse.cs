@@ -68,9 +68,9 @@ namespace VimApi
 
 		private void OnRescanAllHbaOperationCompleted(object arg)
 		{
-			// ht is the completion event handler for RescanAllHba; when no handler is attached,
+			// RescanAllHbaCompleted is the completion event handler for RescanAllHba; when no handler is attached,
 			// the result, including any error, is dropped without notice.
-			if ((this.ht != null))
+			if ((this.RescanAllHbaCompleted != null))
 			{
 				// SoapHttpClientProtocol always passes InvokeCompletedEventArgs to the callback
 				// given to InvokeAsync, so this cast holds. Results are not read because the
@@ -79,7 +79,7 @@ namespace VimApi
 				// The error, cancel flag and user state are copied into a plain
 				// AsyncCompletedEventArgs, so handlers must check Error before assuming the call
 				// succeeded.
-				this.ht(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RescanAllHbaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -121,12 +121,12 @@ namespace VimApi
 
 		private void OnUpdateSoftwareInternetScsiEnabledOperationCompleted(object arg)
 		{
-			// hu is the completion handler for UpdateSoftwareInternetScsiEnabled. It follows the
+			// UpdateSoftwareInternetScsiEnabledCompleted is the completion handler for UpdateSoftwareInternetScsiEnabled. It follows the
 			// same null check and argument copy as the RescanAllHba completion.
-			if ((this.hu != null))
+			if ((this.UpdateSoftwareInternetScsiEnabledCompleted != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateSoftwareInternetScsiEnabledCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -173,11 +173,11 @@ namespace VimApi
 
 		private void OnUpdateInternetScsiDiscoveryPropertiesOperationCompleted(object arg)
 		{
-			// hv is the completion handler for discovery property updates.
-			if ((this.hv != null))
+			// UpdateInternetScsiDiscoveryPropertiesCompleted is the completion handler for discovery property updates.
+			if ((this.UpdateInternetScsiDiscoveryPropertiesCompleted != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateInternetScsiDiscoveryPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -222,11 +222,11 @@ namespace VimApi
 
 		private void OnUpdateInternetScsiAuthenticationPropertiesOperationCompleted(object arg)
 		{
-			// hw is the completion handler for authentication property updates.
-			if ((this.hw != null))
+			// UpdateInternetScsiAuthenticationPropertiesCompleted is the completion handler for authentication property updates.
+			if ((this.UpdateInternetScsiAuthenticationPropertiesCompleted != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateInternetScsiAuthenticationPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace VimApi
 
 		private void OnUpdateInternetScsiIPPropertiesOperationCompleted(object arg)
 		{
-			// hx is the completion handler for IP property updates.
-			if ((this.hx != null))
+			// UpdateInternetScsiIPPropertiesCompleted is the completion handler for IP property updates.
+			if ((this.UpdateInternetScsiIPPropertiesCompleted != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateInternetScsiIPPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -320,11 +320,11 @@ namespace VimApi
 
 		private void OnUpdateInternetScsiNameOperationCompleted(object arg)
 		{
-			// hy is the completion handler for iSCSI name updates.
-			if ((this.hy != null))
+			// UpdateInternetScsiNameCompleted is the completion handler for iSCSI name updates.
+			if ((this.UpdateInternetScsiNameCompleted != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateInternetScsiNameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -369,11 +369,11 @@ namespace VimApi
 
 		private void OnUpdateInternetScsiAliasOperationCompleted(object arg)
 		{
-			// ia is the completion handler for iSCSI alias updates.
-			if ((this.ia != null))
+			// UpdateInternetScsiAliasCompleted is the completion handler for iSCSI alias updates.
+			if ((this.UpdateInternetScsiAliasCompleted != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ia(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateInternetScsiAliasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -23,15 +23,15 @@ namespace VimApi {
         }
 
         private void OnQueryVmfsDatastoreCreateOptionsOperationCompleted(object arg) {
-            // fh is checked before anything is built. If no handler is attached, the result and
+            // QueryVmfsDatastoreCreateOptionsCompleted is checked before anything is built. If no handler is attached, the result and
             // any fault are dropped without notice, because asynchronous errors arrive only
             // through invokeArgs.Error and are never thrown.
-            if ((this.fh != null)) {
+            if ((this.QueryVmfsDatastoreCreateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. The event
                 // args type decides whether reading the result is allowed when Error is set or
                 // Cancelled is true.
-                this.fh(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreCreateOptionsCompleted(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -83,10 +83,10 @@ namespace VimApi {
         }
 
         private void OnCreateVmfsDatastoreOperationCompleted(object arg) {
-            // fi is checked first, so the completion is discarded when no handler is attached.
-            if ((this.fi != null)) {
+            // CreateVmfsDatastoreCompleted is checked first, so the completion is discarded when no handler is attached.
+            if ((this.CreateVmfsDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVmfsDatastoreCompleted(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -133,10 +133,10 @@ namespace VimApi {
         }
 
         private void OnQueryVmfsDatastoreExtendOptionsOperationCompleted(object arg) {
-            // If fj has no subscriber, both the options and any fault from this call are lost.
-            if ((this.fj != null)) {
+            // If QueryVmfsDatastoreExtendOptionsCompleted has no subscriber, both the options and any fault from this call are lost.
+            if ((this.QueryVmfsDatastoreExtendOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreExtendOptionsCompleted(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -181,10 +181,10 @@ namespace VimApi {
         }
 
         private void OnExtendVmfsDatastoreOperationCompleted(object arg) {
-            // If fk has no subscriber, both the result and any fault from this call are lost.
-            if ((this.fk != null)) {
+            // If ExtendVmfsDatastoreCompleted has no subscriber, both the result and any fault from this call are lost.
+            if ((this.ExtendVmfsDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new ExtendVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExtendVmfsDatastoreCompleted(this, new ExtendVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -224,10 +224,10 @@ namespace VimApi {
         }
 
         private void OnCreateNasDatastoreOperationCompleted(object arg) {
-            // If fl has no subscriber, both the result and any fault from this call are lost.
-            if ((this.fl != null)) {
+            // If CreateNasDatastoreCompleted has no subscriber, both the result and any fault from this call are lost.
+            if ((this.CreateNasDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new CreateNasDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateNasDatastoreCompleted(this, new CreateNasDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -270,10 +270,10 @@ namespace VimApi {
         }
 
         private void OnCreateLocalDatastoreOperationCompleted(object arg) {
-            // If fm has no subscriber, both the result and any fault from this call are lost.
-            if ((this.fm != null)) {
+            // If CreateLocalDatastoreCompleted has no subscriber, both the result and any fault from this call are lost.
+            if ((this.CreateLocalDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new CreateLocalDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateLocalDatastoreCompleted(this, new CreateLocalDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -312,12 +312,12 @@ namespace VimApi {
         }
 
         private void OnRemoveDatastoreOperationCompleted(object arg) {
-            // If fn has no subscriber, any fault from this call is lost.
-            if ((this.fn != null)) {
+            // If RemoveDatastoreCompleted has no subscriber, any fault from this call is lost.
+            if ((this.RemoveDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // RemoveDatastore has no result, so plain AsyncCompletedEventArgs is used and
                 // invokeArgs.Results is ignored.
-                this.fn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

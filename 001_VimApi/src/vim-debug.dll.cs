@@ -10,8 +10,6 @@ namespace VimApi {
     using System;
     using System.Xml.Serialization;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNumaNode[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(DynamicArray))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(DynamicData))]
@@ -156,39 +154,7 @@ namespace VimApi {
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(short[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(long[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(string[]))]
-[System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
 public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-    
-    private System.Threading.SendOrPostCallback MigrateVM_TaskOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback RelocateVM_TaskOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback CloneVM_TaskOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback MarkAsTemplateOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback MarkAsVirtualMachineOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback UnregisterVMOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback ResetGuestInformationOperationCompleted;
-    
-    private System.Threading.SendOrPostCallback MountToolsInstallerOperationCompleted;
-    
-    public event MigrateVM_TaskCompletedEventHandler MigrateVM_TaskCompleted;
-    
-    public event RelocateVM_TaskCompletedEventHandler RelocateVM_TaskCompleted;
-    
-    public event CloneVM_TaskCompletedEventHandler CloneVM_TaskCompleted;
-    
-    public event MarkAsTemplateCompletedEventHandler MarkAsTemplateCompleted;
-    
-    public event MarkAsVirtualMachineCompletedEventHandler MarkAsVirtualMachineCompleted;
-    
-    public event UnregisterVMCompletedEventHandler UnregisterVMCompleted;
-    
-    public event ResetGuestInformationCompletedEventHandler ResetGuestInformationCompleted;
     
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="urn:vim2", ResponseNamespace="urn:vim2", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
