@@ -189,6 +189,42 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class CustomFieldDef : DynamicData {
+        
+        private int keyField;
+        
+        private string nameField;
+        
+        private string typeField;
+        
+        /// <remarks/>
+        public int key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -261,6 +297,30 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class Description : DynamicData {
+        
+        private string labelField;
+        
+        private string summaryField;
+        
+        /// <remarks/>
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string summary {
+            get {
+                return this.summaryField;
+            }
+            set {
+                this.summaryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -304,167 +364,397 @@ namespace VimApi {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AboutInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmAction))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmAction))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmState))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmState))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AuthorizationPrivilege))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AuthorizationPrivilege))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AuthorizationRole))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AuthorizationRole))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoStartPowerInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutoStartPowerInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BoolOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BoolOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ChoiceOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ChoiceOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasVmConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasVmConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasVmConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDasVmConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsMigration))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsMigration))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsRecommendation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsRecommendation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsVmConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsVmConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsVmConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterDrsVmConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterHostRecommendation))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterHostRecommendation))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterRuleInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterRuleInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterRuleSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterRuleSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConfigTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConfigTarget))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomFieldDef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomFieldDef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomFieldValue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationAdapterMapping))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationAdapterMapping))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecItem))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecItem))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatacenterMismatchArgument))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatacenterMismatchArgument))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreHostMount))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreHostMount))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Description))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Description))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerBundleInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerBundleInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogDescriptor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogDescriptor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogHeader))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogHeader))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ElementDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ElementDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Event))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Event))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventDescriptionEventDetail))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventDescriptionEventDetail))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventFilterSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventFilterSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileQuery))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileQuery))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestDiskInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestDiskInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestNicInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestNicInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestOsDescriptor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAccountSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAccountSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAutoStartManagerConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAutoStartManagerConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigManager))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigManager))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectInfoNetworkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostCpuIdInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostCpuPackage))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostCpuPackage))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchResults))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchResults))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreConnectInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreConnectInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartition))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiagnosticPartitionCreateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskMappingPartitionOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskMappingPartitionOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionAttributes))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionAttributes))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionBlockRange))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionBlockRange))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionLayout))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionLayout))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDiskPartitionSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDnsConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFileSystemMountInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFileSystemMountInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallDefaultPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallDefaultPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallRule))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallRule))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallRuleset))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallRuleset))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostHardwareSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostHostBusAdapter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostHostBusAdapter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaAuthenticationProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaAuthenticationProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaDiscoveryProperties))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaDiscoveryProperties))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaIPProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaIPProperties))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaSendTarget))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaSendTarget))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaStaticTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostInternetScsiHbaStaticTarget))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostIpRouteConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostListSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostListSummaryQuickStats))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoLogicalUnit))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoLogicalUnit))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoLogicalUnitPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoLogicalUnitPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoPath))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostMultipathInfoPath))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNasVolumeSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNasVolumeSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetOffloadCapabilities))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkConfigResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkSecurityPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkTrafficShapingPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNicFailureCriteria))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNicOrderPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNicTeamingPolicy))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNumaInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNumaNode))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPciDevice))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPciDevice))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroup))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroup))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroupConfig))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroupPort))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroupPort))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroupSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostRuntimeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiDisk))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiDisk))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiDiskPartition))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiDiskPartition))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiTopologyInterface))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiTopologyInterface))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiTopologyLun))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiTopologyLun))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiTopologyTarget))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostScsiTopologyTarget))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostService))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostService))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSnmpConfig))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSnmpConfig))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSystemResourceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostSystemResourceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVMotionCompatibility))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVMotionCompatibility))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVMotionManagerReparentSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVMotionManagerReparentSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualNic))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualNic))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualNicConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualNicSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitch))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitch))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchBeaconConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchBridge))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVirtualSwitchSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVmfsSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVmfsSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVmfsVolume))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostVmfsVolume))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseAvailabilityInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseAvailabilityInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseFeatureInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseFeatureInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseReservationInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseReservationInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseSource))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseSource))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseUsageInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LicenseUsageInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalizedMethodFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalizedMethodFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodActionArgument))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodActionArgument))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MissingObject))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MissingObject))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MissingProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MissingProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetworkSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetworkSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectContent))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectContent))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectUpdate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectUpdate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionDef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionDef))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionValue))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfCompositeMetric))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfCompositeMetric))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfCounterInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfCounterInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfEntityMetricBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfEntityMetricBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfEntityMetricCSV))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfEntityMetricCSV))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfInterval))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfInterval))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricId))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricSeries))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricSeries))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricSeriesCSV))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfMetricSeriesCSV))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfProviderSummary))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfProviderSummary))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfQuerySpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfQuerySpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfSampleInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PerfSampleInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Permission))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Permission))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNic))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNic))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicHintInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicHintInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicIpHint))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicIpHint))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicLinkInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicNameHint))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicNameHint))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalNicSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyChange))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyChange))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterUpdate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterUpdate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertySpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertySpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceAllocationInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskDetail))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskDetail))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScsiLun))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScsiLun))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SelectionSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SelectionSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceContent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceContent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SessionManagerLocalTicket))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SessionManagerLocalTicket))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SharesInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SharesInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskFilterSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskFilterSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ToolsConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeDescription))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeDescription))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdateSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdateSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSearchResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSearchResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSession))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSession))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceBackingOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceBackingOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceConnectInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceConnectInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualHardware))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualHardwareOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualHardwareOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineAffinityInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCapability))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCdromInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCdromInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCloneSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigInfoDatastoreUrlPair))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOptionDescriptor))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOptionDescriptor))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConsolePreferences))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCpuIdInfoSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCpuIdInfoSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDatastoreInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDatastoreInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDatastoreVolumeOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDatastoreVolumeOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDefaultPowerOpInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutDiskLayout))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutDiskLayout))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutSnapshotLayout))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutSnapshotLayout))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFlagInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFloppyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFloppyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineGuestSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineIdeDiskDeviceInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineIdeDiskDeviceInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineIdeDiskDevicePartitionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineIdeDiskDevicePartitionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineLegacyNetworkSwitchInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineLegacyNetworkSwitchInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMksTicket))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMksTicket))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNetworkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNetworkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNetworkShaperInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineParallelInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineParallelInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineQuestionInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineQuickStats))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpecDiskLocator))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRuntimeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineScsiDiskDeviceInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineScsiDiskDeviceInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineScsiPassthroughInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineScsiPassthroughInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSerialInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSerialInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSnapshotInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSnapshotInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSnapshotTree))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSnapshotTree))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSummary))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreCreateSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreCreateSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreExtendSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreExtendSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreOption))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class DynamicData {
@@ -619,6 +909,27 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class HostAutoStartManagerConfig : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class HostConfigManager : DynamicData {
+        
+        private ManagedObjectReference networkSystemField;
+        
+        /// <remarks/>
+        public ManagedObjectReference networkSystem {
+            get {
+                return this.networkSystemField;
+            }
+            set {
+                this.networkSystemField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1086,6 +1397,39 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class LocalizedMethodFault : DynamicData {
+        
+        private MethodFault faultField;
+        
+        private string localizedMessageField;
+        
+        /// <remarks/>
+        public MethodFault fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string localizedMessage {
+            get {
+                return this.localizedMessageField;
+            }
+            set {
+                this.localizedMessageField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ManagedObjectReference {
         
         private string typeField;
@@ -1140,6 +1484,30 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class MissingProperty : DynamicData {
+        
+        private string pathField;
+        
+        private LocalizedMethodFault faultField;
+        
+        /// <remarks/>
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalizedMethodFault fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1158,6 +1526,44 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ObjectContent : DynamicData {
+        
+        private ManagedObjectReference objField;
+        
+        private DynamicProperty[] propSetField;
+        
+        private MissingProperty[] missingSetField;
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("propSet")]
+        public DynamicProperty[] propSet {
+            get {
+                return this.propSetField;
+            }
+            set {
+                this.propSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
+        public MissingProperty[] missingSet {
+            get {
+                return this.missingSetField;
+            }
+            set {
+                this.missingSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1167,6 +1573,56 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ObjectSpec : DynamicData {
+        
+        private ManagedObjectReference objField;
+        
+        private bool skipField;
+        
+        private bool skipSpecifiedField;
+        
+        private SelectionSpec[] selectSetField;
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool skip {
+            get {
+                return this.skipField;
+            }
+            set {
+                this.skipField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool skipSpecified {
+            get {
+                return this.skipSpecifiedField;
+            }
+            set {
+                this.skipSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("selectSet")]
+        public SelectionSpec[] selectSet {
+            get {
+                return this.selectSetField;
+            }
+            set {
+                this.selectSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1176,6 +1632,56 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ObjectUpdate : DynamicData {
+        
+        private ObjectUpdateKind kindField;
+        
+        private ManagedObjectReference objField;
+        
+        private PropertyChange[] changeSetField;
+        
+        private MissingProperty[] missingSetField;
+        
+        /// <remarks/>
+        public ObjectUpdateKind kind {
+            get {
+                return this.kindField;
+            }
+            set {
+                this.kindField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("changeSet")]
+        public PropertyChange[] changeSet {
+            get {
+                return this.changeSetField;
+            }
+            set {
+                this.changeSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
+        public MissingProperty[] missingSet {
+            get {
+                return this.missingSetField;
+            }
+            set {
+                this.missingSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1338,6 +1844,42 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class PropertyChange : DynamicData {
+        
+        private string nameField;
+        
+        private PropertyChangeOp opField;
+        
+        private object valField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PropertyChangeOp op {
+            get {
+                return this.opField;
+            }
+            set {
+                this.opField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public object val {
+            get {
+                return this.valField;
+            }
+            set {
+                this.valField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1347,6 +1889,32 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class PropertyFilterSpec : DynamicData {
+        
+        private PropertySpec[] propSetField;
+        
+        private ObjectSpec[] objectSetField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("propSet")]
+        public PropertySpec[] propSet {
+            get {
+                return this.propSetField;
+            }
+            set {
+                this.propSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("objectSet")]
+        public ObjectSpec[] objectSet {
+            get {
+                return this.objectSetField;
+            }
+            set {
+                this.objectSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1356,6 +1924,31 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class PropertyFilterUpdate : DynamicData {
+        
+        private ManagedObjectReference filterField;
+        
+        private ObjectUpdate[] objectSetField;
+        
+        /// <remarks/>
+        public ManagedObjectReference filter {
+            get {
+                return this.filterField;
+            }
+            set {
+                this.filterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("objectSet")]
+        public ObjectUpdate[] objectSet {
+            get {
+                return this.objectSetField;
+            }
+            set {
+                this.objectSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1365,6 +1958,56 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class PropertySpec : DynamicData {
+        
+        private string typeField;
+        
+        private bool allField;
+        
+        private bool allSpecifiedField;
+        
+        private string[] pathSetField;
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool all {
+            get {
+                return this.allField;
+            }
+            set {
+                this.allField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool allSpecified {
+            get {
+                return this.allSpecifiedField;
+            }
+            set {
+                this.allSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("pathSet")]
+        public string[] pathSet {
+            get {
+                return this.pathSetField;
+            }
+            set {
+                this.pathSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1408,8 +2051,22 @@ namespace VimApi {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TraversalSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TraversalSpec))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class SelectionSpec : DynamicData {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1419,6 +2076,90 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ServiceContent : DynamicData {
+        
+        private ManagedObjectReference rootFolderField;
+        
+        private ManagedObjectReference propertyCollectorField;
+        
+        private AboutInfo aboutField;
+        
+        private ManagedObjectReference sessionManagerField;
+        
+        private ManagedObjectReference taskManagerField;
+        
+        private ManagedObjectReference searchIndexField;
+        
+        private ManagedObjectReference customFieldsManagerField;
+        
+        /// <remarks/>
+        public ManagedObjectReference rootFolder {
+            get {
+                return this.rootFolderField;
+            }
+            set {
+                this.rootFolderField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference propertyCollector {
+            get {
+                return this.propertyCollectorField;
+            }
+            set {
+                this.propertyCollectorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AboutInfo about {
+            get {
+                return this.aboutField;
+            }
+            set {
+                this.aboutField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference sessionManager {
+            get {
+                return this.sessionManagerField;
+            }
+            set {
+                this.sessionManagerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference taskManager {
+            get {
+                return this.taskManagerField;
+            }
+            set {
+                this.taskManagerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference searchIndex {
+            get {
+                return this.searchIndexField;
+            }
+            set {
+                this.searchIndexField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference customFieldsManager {
+            get {
+                return this.customFieldsManagerField;
+            }
+            set {
+                this.customFieldsManagerField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1455,6 +2196,283 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class TaskInfo : DynamicData {
+        
+        private string keyField;
+        
+        private ManagedObjectReference taskField;
+        
+        private string nameField;
+        
+        private string descriptionIdField;
+        
+        private ManagedObjectReference entityField;
+        
+        private string entityNameField;
+        
+        private TaskInfoState stateField;
+        
+        private bool cancelledField;
+        
+        private bool cancelableField;
+        
+        private LocalizedMethodFault errorField;
+        
+        private object resultField;
+        
+        private System.DateTime queueTimeField;
+        
+        private System.DateTime startTimeField;
+        
+        private bool startTimeSpecifiedField;
+        
+        private System.DateTime completeTimeField;
+        
+        private bool completeTimeSpecifiedField;
+        
+        private int eventChainIdField;
+        
+        /// <remarks/>
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference task {
+            get {
+                return this.taskField;
+            }
+            set {
+                this.taskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descriptionId {
+            get {
+                return this.descriptionIdField;
+            }
+            set {
+                this.descriptionIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference entity {
+            get {
+                return this.entityField;
+            }
+            set {
+                this.entityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string entityName {
+            get {
+                return this.entityNameField;
+            }
+            set {
+                this.entityNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TaskInfoState state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool cancelled {
+            get {
+                return this.cancelledField;
+            }
+            set {
+                this.cancelledField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool cancelable {
+            get {
+                return this.cancelableField;
+            }
+            set {
+                this.cancelableField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalizedMethodFault error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public object result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime queueTime {
+            get {
+                return this.queueTimeField;
+            }
+            set {
+                this.queueTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime startTime {
+            get {
+                return this.startTimeField;
+            }
+            set {
+                this.startTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool startTimeSpecified {
+            get {
+                return this.startTimeSpecifiedField;
+            }
+            set {
+                this.startTimeSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime completeTime {
+            get {
+                return this.completeTimeField;
+            }
+            set {
+                this.completeTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool completeTimeSpecified {
+            get {
+                return this.completeTimeSpecifiedField;
+            }
+            set {
+                this.completeTimeSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int eventChainId {
+            get {
+                return this.eventChainIdField;
+            }
+            set {
+                this.eventChainIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class TraversalSpec : SelectionSpec {
+        
+        private string typeField;
+        
+        private string pathField;
+        
+        private bool skipField;
+        
+        private bool skipSpecifiedField;
+        
+        private SelectionSpec[] selectSetField;
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool skip {
+            get {
+                return this.skipField;
+            }
+            set {
+                this.skipField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool skipSpecified {
+            get {
+                return this.skipSpecifiedField;
+            }
+            set {
+                this.skipSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("selectSet")]
+        public SelectionSpec[] selectSet {
+            get {
+                return this.selectSetField;
+            }
+            set {
+                this.selectSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1473,6 +2491,31 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class UpdateSet : DynamicData {
+        
+        private string versionField;
+        
+        private PropertyFilterUpdate[] filterSetField;
+        
+        /// <remarks/>
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterSet")]
+        public PropertyFilterUpdate[] filterSet {
+            get {
+                return this.filterSetField;
+            }
+            set {
+                this.filterSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1491,6 +2534,90 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class UserSession : DynamicData {
+        
+        private string keyField;
+        
+        private string userNameField;
+        
+        private string fullNameField;
+        
+        private System.DateTime loginTimeField;
+        
+        private System.DateTime lastActiveTimeField;
+        
+        private string localeField;
+        
+        private string messageLocaleField;
+        
+        /// <remarks/>
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string userName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string fullName {
+            get {
+                return this.fullNameField;
+            }
+            set {
+                this.fullNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime loginTime {
+            get {
+                return this.loginTimeField;
+            }
+            set {
+                this.loginTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime lastActiveTime {
+            get {
+                return this.lastActiveTimeField;
+            }
+            set {
+                this.lastActiveTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string locale {
+            get {
+                return this.localeField;
+            }
+            set {
+                this.localeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string messageLocale {
+            get {
+                return this.messageLocaleField;
+            }
+            set {
+                this.messageLocaleField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1530,6 +2657,8 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPS2Controller))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSCSIController))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSIOController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSIOController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualUSBController))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualUSBController))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class VirtualController : VirtualDevice {
@@ -1581,16 +2710,49 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromIsoBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromIsoBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer1BackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer1BackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer2BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer2BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskRawDiskMappingVer1BackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskRawDiskMappingVer1BackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer1BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer1BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer2BackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer2BackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualFloppyImageBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualFloppyImageBackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualParallelPortFileBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualParallelPortFileBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSerialPortFileBackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSerialPortFileBackingInfo))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo {
+        
+        private string fileNameField;
+        
+        private ManagedObjectReference datastoreField;
+        
+        /// <remarks/>
+        public string fileName {
+            get {
+                return this.fileNameField;
+            }
+            set {
+                this.fileNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1612,6 +2774,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class VirtualDisk : VirtualDevice {
+        
+        private long capacityInKBField;
+        
+        /// <remarks/>
+        public long capacityInKB {
+            get {
+                return this.capacityInKBField;
+            }
+            set {
+                this.capacityInKBField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1630,6 +2804,43 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo {
+        
+        private string diskModeField;
+        
+        private bool thinProvisionedField;
+        
+        private bool thinProvisionedSpecifiedField;
+        
+        /// <remarks/>
+        public string diskMode {
+            get {
+                return this.diskModeField;
+            }
+            set {
+                this.diskModeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool thinProvisioned {
+            get {
+                return this.thinProvisionedField;
+            }
+            set {
+                this.thinProvisionedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool thinProvisionedSpecified {
+            get {
+                return this.thinProvisionedSpecifiedField;
+            }
+            set {
+                this.thinProvisionedSpecifiedField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1935,7 +3146,138 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class VirtualMachineSnapshotInfo : DynamicData {
+        
+        private ManagedObjectReference currentSnapshotField;
+        
+        private VirtualMachineSnapshotTree[] rootSnapshotListField;
+        
+        /// <remarks/>
+        public ManagedObjectReference currentSnapshot {
+            get {
+                return this.currentSnapshotField;
+            }
+            set {
+                this.currentSnapshotField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("rootSnapshotList")]
+        public VirtualMachineSnapshotTree[] rootSnapshotList {
+            get {
+                return this.rootSnapshotListField;
+            }
+            set {
+                this.rootSnapshotListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class VirtualMachineSnapshotTree : DynamicData {
+        
+        private ManagedObjectReference snapshotField;
+        
+        private ManagedObjectReference vmField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private System.DateTime createTimeField;
+        
+        private VirtualMachinePowerState stateField;
+        
+        private bool quiescedField;
+        
+        private VirtualMachineSnapshotTree[] childSnapshotListField;
+        
+        /// <remarks/>
+        public ManagedObjectReference snapshot {
+            get {
+                return this.snapshotField;
+            }
+            set {
+                this.snapshotField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference vm {
+            get {
+                return this.vmField;
+            }
+            set {
+                this.vmField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime createTime {
+            get {
+                return this.createTimeField;
+            }
+            set {
+                this.createTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachinePowerState state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool quiesced {
+            get {
+                return this.quiescedField;
+            }
+            set {
+                this.quiescedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("childSnapshotList")]
+        public VirtualMachineSnapshotTree[] childSnapshotList {
+            get {
+                return this.childSnapshotListField;
+            }
+            set {
+                this.childSnapshotListField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -41,6 +41,41 @@ namespace VimApi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public enum ObjectUpdateKind {
+        
+        /// <remarks/>
+        modify,
+        
+        /// <remarks/>
+        enter,
+        
+        /// <remarks/>
+        leave,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public enum PropertyChangeOp {
+        
+        /// <remarks/>
+        add,
+        
+        /// <remarks/>
+        remove,
+        
+        /// <remarks/>
+        assign,
+        
+        /// <remarks/>
+        indirectRemove,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public enum TaskInfoState {
         
         /// <remarks/>

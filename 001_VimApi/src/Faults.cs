@@ -45,6 +45,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class AlreadyExists : VimFault {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -297,6 +309,30 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class DuplicateName : VimFault {
+        
+        private string nameField;
+        
+        private ManagedObjectReference objectField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference @object {
+            get {
+                return this.objectField;
+            }
+            set {
+                this.objectField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -495,6 +531,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class InvalidArgument : MethodFault {
+        
+        private string invalidPropertyField;
+        
+        /// <remarks/>
+        public string invalidProperty {
+            get {
+                return this.invalidPropertyField;
+            }
+            set {
+                this.invalidPropertyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -630,6 +678,43 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class InvalidPowerState : VimFault {
+        
+        private VirtualMachinePowerState requestedStateField;
+        
+        private bool requestedStateSpecifiedField;
+        
+        private VirtualMachinePowerState existingStateField;
+        
+        /// <remarks/>
+        public VirtualMachinePowerState requestedState {
+            get {
+                return this.requestedStateField;
+            }
+            set {
+                this.requestedStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestedStateSpecified {
+            get {
+                return this.requestedStateSpecifiedField;
+            }
+            set {
+                this.requestedStateSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachinePowerState existingState {
+            get {
+                return this.existingStateField;
+            }
+            set {
+                this.existingStateField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -639,6 +724,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class InvalidProperty : MethodFault {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -747,6 +844,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ManagedObjectNotFound : MethodFault {
+        
+        private ManagedObjectReference objField;
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
     }
     
     /// <remarks/>
