@@ -455,7 +455,8 @@ class Server:
                     value = self.path_value(oid, path)
                     if value is not None and path not in [p for p, _ in values]:
                         values.append((path, value))
-            out.append((oid, values))
+            if any(self.is_a(oid, text(ps, "type")) for ps in children(spec, "propSet")):
+                out.append((oid, values))
         return out
 
     def updates(self, fid, wait):
