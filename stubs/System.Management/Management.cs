@@ -110,7 +110,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : IEnumerable, IDisposable
+    public class ManagementObjectCollection : IEnumerable
     {
         readonly List<ManagementObject> items;
 
@@ -124,10 +124,6 @@ namespace System.Management
         public IEnumerator GetEnumerator()
         {
             return items.GetEnumerator();
-        }
-
-        public void Dispose()
-        {
         }
     }
 

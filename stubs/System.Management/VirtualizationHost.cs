@@ -99,32 +99,32 @@ namespace System.Management
             if (nameSpace.Equals(@"root\CIMV2", StringComparison.OrdinalIgnoreCase))
             {
                 all.Add(Instance("Win32_OperatingSystem", null, root, "Caption", root.GetAttribute("caption"),
-                    "Version", root.GetAttribute("version"), "OSArchitecture", root.GetAttribute("architecture"), "CSName", name));
+                    "Version", root.GetAttribute("version"), "OSArchitecture", root.GetAttribute("architecture")));
             }
             else if (v1 || v2)
             {
-                all.Add(Instance("Msvm_ImageManagementService", null, root, "ElementName", "Image Management Service", "Name", "vhdsvc"));
+                all.Add(Instance("Msvm_ImageManagementService", null, root));
                 foreach (XmlElement vm in root.SelectNodes("vm"))
                 {
                     string guid = vm.GetAttribute("guid");
                     string vmName = vm.GetAttribute("name");
-                    all.Add(Instance("Msvm_ComputerSystem", guid, vm, "Caption", "Virtual Machine", "ElementName", vmName,
+                    all.Add(Instance("Msvm_ComputerSystem", guid, vm, "ElementName", vmName,
                         "Name", guid, "EnabledState", UInt16.Parse(vm.GetAttribute("state"))));
-                    all.Add(Instance("Msvm_Memory", guid, vm, "SystemName", guid, "BlockSize", (UInt64)1048576,
+                    all.Add(Instance("Msvm_Memory", guid, vm, "SystemName", guid,
                         "NumberOfBlocks", UInt64.Parse(vm.GetAttribute("memory"))));
                     all.Add(Instance("Msvm_KvpExchangeComponent", guid, vm, "SystemName", guid,
                         "EnabledState", UInt16.Parse(vm.GetAttribute("kvp"))));
                     if (v2)
                     {
-                        all.Add(Instance("Msvm_VirtualSystemSettingData", guid, vm, "ElementName", vmName, "InstanceID", "Microsoft:" + guid,
+                        all.Add(Instance("Msvm_VirtualSystemSettingData", guid, vm, "ElementName", vmName,
                             "VirtualSystemIdentifier", guid, "VirtualSystemType", "Microsoft:Hyper-V:System:Realized",
                             "ConfigurationDataRoot", vm.GetAttribute("config"), "ConfigurationFile", @"Virtual Machines\" + guid + ".xml"));
                     }
                     else
                     {
-                        all.Add(Instance("Msvm_VirtualSystemSettingData", guid, vm, "ElementName", vmName, "InstanceID", "Microsoft:" + guid,
+                        all.Add(Instance("Msvm_VirtualSystemSettingData", guid, vm, "ElementName", vmName,
                             "SystemName", guid, "SettingType", (UInt16)3));
-                        all.Add(Instance("Msvm_VirtualSystemGlobalSettingData", guid, vm, "ElementName", vmName, "SystemName", guid,
+                        all.Add(Instance("Msvm_VirtualSystemGlobalSettingData", guid, vm, "SystemName", guid,
                             "ExternalDataRoot", vm.GetAttribute("config")));
                     }
                     foreach (XmlElement drive in vm.SelectNodes("disk|iso"))
@@ -133,7 +133,7 @@ namespace System.Management
                         string[] path = { drive.GetAttribute("path") };
                         if (v2)
                         {
-                            all.Add(Instance("Msvm_StorageAllocationSettingData", guid, drive, "ResourceType", (UInt16)(disk ? 31 : 16),
+                            all.Add(Instance("Msvm_StorageAllocationSettingData", guid, drive,
                                 "ResourceSubType", disk ? V2Disk : V2Dvd, "HostResource", path));
                         }
                         else

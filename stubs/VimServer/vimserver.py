@@ -261,10 +261,6 @@ class Server:
         if kind == "CustomFieldsManager":
             return {"field": Arr("CustomFieldDef", [Obj("CustomFieldDef", ("key", k), ("name", n), ("type", "string"))
                                                     for k, n in sorted(self.fields.items())])}
-        if kind == "PropertyFilter":
-            return {"partialUpdates": s["partialUpdates"]}
-        if kind == "VirtualMachineSnapshot":
-            return {"name": s["name"], "vm": self.mor(s["vm"])}
         return {}
 
     def host_summary(self, oid, s, custom):
