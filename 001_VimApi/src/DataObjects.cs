@@ -194,8 +194,6 @@ namespace VimApi {
         
         private string nameField;
         
-        private string typeField;
-        
         /// <remarks/>
         public int key {
             get {
@@ -213,16 +211,6 @@ namespace VimApi {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
             }
         }
     }
@@ -300,8 +288,6 @@ namespace VimApi {
         
         private string labelField;
         
-        private string summaryField;
-        
         /// <remarks/>
         public string label {
             get {
@@ -309,16 +295,6 @@ namespace VimApi {
             }
             set {
                 this.labelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string summary {
-            get {
-                return this.summaryField;
-            }
-            set {
-                this.summaryField = value;
             }
         }
     }
@@ -1484,30 +1460,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class MissingProperty : DynamicData {
-        
-        private string pathField;
-        
-        private LocalizedMethodFault faultField;
-        
-        /// <remarks/>
-        public string path {
-            get {
-                return this.pathField;
-            }
-            set {
-                this.pathField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public LocalizedMethodFault fault {
-            get {
-                return this.faultField;
-            }
-            set {
-                this.faultField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -1531,8 +1483,6 @@ namespace VimApi {
         
         private DynamicProperty[] propSetField;
         
-        private MissingProperty[] missingSetField;
-        
         /// <remarks/>
         public ManagedObjectReference obj {
             get {
@@ -1551,17 +1501,6 @@ namespace VimApi {
             }
             set {
                 this.propSetField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
-        public MissingProperty[] missingSet {
-            get {
-                return this.missingSetField;
-            }
-            set {
-                this.missingSetField = value;
             }
         }
     }
@@ -1639,8 +1578,6 @@ namespace VimApi {
         
         private PropertyChange[] changeSetField;
         
-        private MissingProperty[] missingSetField;
-        
         /// <remarks/>
         public ObjectUpdateKind kind {
             get {
@@ -1669,17 +1606,6 @@ namespace VimApi {
             }
             set {
                 this.changeSetField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
-        public MissingProperty[] missingSet {
-            get {
-                return this.missingSetField;
-            }
-            set {
-                this.missingSetField = value;
             }
         }
     }
@@ -1961,10 +1887,6 @@ namespace VimApi {
         
         private string typeField;
         
-        private bool allField;
-        
-        private bool allSpecifiedField;
-        
         private string[] pathSetField;
         
         /// <remarks/>
@@ -1974,27 +1896,6 @@ namespace VimApi {
             }
             set {
                 this.typeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool all {
-            get {
-                return this.allField;
-            }
-            set {
-                this.allField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool allSpecified {
-            get {
-                return this.allSpecifiedField;
-            }
-            set {
-                this.allSpecifiedField = value;
             }
         }
         
@@ -2085,8 +1986,6 @@ namespace VimApi {
         
         private ManagedObjectReference sessionManagerField;
         
-        private ManagedObjectReference taskManagerField;
-        
         private ManagedObjectReference searchIndexField;
         
         private ManagedObjectReference customFieldsManagerField;
@@ -2128,16 +2027,6 @@ namespace VimApi {
             }
             set {
                 this.sessionManagerField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public ManagedObjectReference taskManager {
-            get {
-                return this.taskManagerField;
-            }
-            set {
-                this.taskManagerField = value;
             }
         }
         
@@ -2201,35 +2090,15 @@ namespace VimApi {
         
         private ManagedObjectReference taskField;
         
-        private string nameField;
-        
-        private string descriptionIdField;
-        
         private ManagedObjectReference entityField;
         
         private string entityNameField;
         
         private TaskInfoState stateField;
         
-        private bool cancelledField;
-        
-        private bool cancelableField;
-        
         private LocalizedMethodFault errorField;
         
         private object resultField;
-        
-        private System.DateTime queueTimeField;
-        
-        private System.DateTime startTimeField;
-        
-        private bool startTimeSpecifiedField;
-        
-        private System.DateTime completeTimeField;
-        
-        private bool completeTimeSpecifiedField;
-        
-        private int eventChainIdField;
         
         /// <remarks/>
         public string key {
@@ -2248,26 +2117,6 @@ namespace VimApi {
             }
             set {
                 this.taskField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string descriptionId {
-            get {
-                return this.descriptionIdField;
-            }
-            set {
-                this.descriptionIdField = value;
             }
         }
         
@@ -2302,26 +2151,6 @@ namespace VimApi {
         }
         
         /// <remarks/>
-        public bool cancelled {
-            get {
-                return this.cancelledField;
-            }
-            set {
-                this.cancelledField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool cancelable {
-            get {
-                return this.cancelableField;
-            }
-            set {
-                this.cancelableField = value;
-            }
-        }
-        
-        /// <remarks/>
         public LocalizedMethodFault error {
             get {
                 return this.errorField;
@@ -2338,68 +2167,6 @@ namespace VimApi {
             }
             set {
                 this.resultField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime queueTime {
-            get {
-                return this.queueTimeField;
-            }
-            set {
-                this.queueTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime startTime {
-            get {
-                return this.startTimeField;
-            }
-            set {
-                this.startTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool startTimeSpecified {
-            get {
-                return this.startTimeSpecifiedField;
-            }
-            set {
-                this.startTimeSpecifiedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime completeTime {
-            get {
-                return this.completeTimeField;
-            }
-            set {
-                this.completeTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool completeTimeSpecified {
-            get {
-                return this.completeTimeSpecifiedField;
-            }
-            set {
-                this.completeTimeSpecifiedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int eventChainId {
-            get {
-                return this.eventChainIdField;
-            }
-            set {
-                this.eventChainIdField = value;
             }
         }
     }
@@ -2541,14 +2308,6 @@ namespace VimApi {
         
         private string fullNameField;
         
-        private System.DateTime loginTimeField;
-        
-        private System.DateTime lastActiveTimeField;
-        
-        private string localeField;
-        
-        private string messageLocaleField;
-        
         /// <remarks/>
         public string key {
             get {
@@ -2576,46 +2335,6 @@ namespace VimApi {
             }
             set {
                 this.fullNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime loginTime {
-            get {
-                return this.loginTimeField;
-            }
-            set {
-                this.loginTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime lastActiveTime {
-            get {
-                return this.lastActiveTimeField;
-            }
-            set {
-                this.lastActiveTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string locale {
-            get {
-                return this.localeField;
-            }
-            set {
-                this.localeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string messageLocale {
-            get {
-                return this.messageLocaleField;
-            }
-            set {
-                this.messageLocaleField = value;
             }
         }
     }
@@ -2732,8 +2451,6 @@ namespace VimApi {
         
         private string fileNameField;
         
-        private ManagedObjectReference datastoreField;
-        
         /// <remarks/>
         public string fileName {
             get {
@@ -2741,16 +2458,6 @@ namespace VimApi {
             }
             set {
                 this.fileNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public ManagedObjectReference datastore {
-            get {
-                return this.datastoreField;
-            }
-            set {
-                this.datastoreField = value;
             }
         }
     }
@@ -2804,43 +2511,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo {
-        
-        private string diskModeField;
-        
-        private bool thinProvisionedField;
-        
-        private bool thinProvisionedSpecifiedField;
-        
-        /// <remarks/>
-        public string diskMode {
-            get {
-                return this.diskModeField;
-            }
-            set {
-                this.diskModeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool thinProvisioned {
-            get {
-                return this.thinProvisionedField;
-            }
-            set {
-                this.thinProvisionedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool thinProvisionedSpecified {
-            get {
-                return this.thinProvisionedSpecifiedField;
-            }
-            set {
-                this.thinProvisionedSpecifiedField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -3184,17 +2854,11 @@ namespace VimApi {
         
         private ManagedObjectReference snapshotField;
         
-        private ManagedObjectReference vmField;
-        
         private string nameField;
         
         private string descriptionField;
         
-        private System.DateTime createTimeField;
-        
         private VirtualMachinePowerState stateField;
-        
-        private bool quiescedField;
         
         private VirtualMachineSnapshotTree[] childSnapshotListField;
         
@@ -3205,16 +2869,6 @@ namespace VimApi {
             }
             set {
                 this.snapshotField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public ManagedObjectReference vm {
-            get {
-                return this.vmField;
-            }
-            set {
-                this.vmField = value;
             }
         }
         
@@ -3239,32 +2893,12 @@ namespace VimApi {
         }
         
         /// <remarks/>
-        public System.DateTime createTime {
-            get {
-                return this.createTimeField;
-            }
-            set {
-                this.createTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
         public VirtualMachinePowerState state {
             get {
                 return this.stateField;
             }
             set {
                 this.stateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool quiesced {
-            get {
-                return this.quiescedField;
-            }
-            set {
-                this.quiescedField = value;
             }
         }
         

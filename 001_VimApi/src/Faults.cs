@@ -45,18 +45,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class AlreadyExists : VimFault {
-        
-        private string nameField;
-        
-        /// <remarks/>
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -309,30 +297,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class DuplicateName : VimFault {
-        
-        private string nameField;
-        
-        private ManagedObjectReference objectField;
-        
-        /// <remarks/>
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public ManagedObjectReference @object {
-            get {
-                return this.objectField;
-            }
-            set {
-                this.objectField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -531,18 +495,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class InvalidArgument : MethodFault {
-        
-        private string invalidPropertyField;
-        
-        /// <remarks/>
-        public string invalidProperty {
-            get {
-                return this.invalidPropertyField;
-            }
-            set {
-                this.invalidPropertyField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -724,18 +676,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class InvalidProperty : MethodFault {
-        
-        private string nameField;
-        
-        /// <remarks/>
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -844,18 +784,6 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
     public partial class ManagedObjectNotFound : MethodFault {
-        
-        private ManagedObjectReference objField;
-        
-        /// <remarks/>
-        public ManagedObjectReference obj {
-            get {
-                return this.objField;
-            }
-            set {
-                this.objField = value;
-            }
-        }
     }
     
     /// <remarks/>

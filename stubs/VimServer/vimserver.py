@@ -177,7 +177,7 @@ class Server:
         self.filters = {}
         self.service = {name: self.add(kind, name, {}) for kind, name in (
             ("PropertyCollector", "propertyCollector"), ("SessionManager", "SessionManager"),
-            ("TaskManager", "TaskManager"), ("SearchIndex", "SearchIndex"),
+            ("SearchIndex", "SearchIndex"),
             ("CustomFieldsManager", "CustomFieldsManager"))}
         self.root = self.add("Folder", "group-d1", {"name": "Datacenters", "parent": None, "children": []})
         dc = self.add("Datacenter", "datacenter-2", {"name": data["datacenter"], "parent": self.root})
@@ -199,8 +199,7 @@ class Server:
             self.objects[folders[v["folder"]]]["children"].append(vm)
             self.objects[self.host]["vms"].append(vm)
             for s in v.get("snapshots", []):
-                self.add_snapshot(vm, s["name"], s["description"], s["state"],
-                                  datetime.datetime.strptime(s["created"], "%Y-%m-%dT%H:%M:%SZ"))
+                self.add_snapshot(vm, s["name"], s["description"], s["state"])
 
     def next_id(self, prefix):
         self.counter += 1
@@ -259,7 +258,7 @@ class Server:
         if kind == "Task":
             return {"info": self.task_info(oid, s)}
         if kind == "CustomFieldsManager":
-            return {"field": Arr("CustomFieldDef", [Obj("CustomFieldDef", ("key", k), ("name", n), ("type", "string"))
+            return {"field": Arr("CustomFieldDef", [Obj("CustomFieldDef", ("key", k), ("name", n))
                                                     for k, n in sorted(self.fields.items())])}
         return {}
 
@@ -312,13 +311,11 @@ class Server:
 
     def vm_config(self, s):
         devices = [Obj("VirtualLsiLogicController", ("key", 1000),
-                       ("deviceInfo", Obj("Description", ("label", "SCSI controller 0"), ("summary", "LSI Logic"))))]
+                       ("deviceInfo", Obj("Description", ("label", "SCSI controller 0"))))]
         for i, d in enumerate(s["disks"]):
             devices.append(Obj("VirtualDisk", ("key", 2000 + i),
-                               ("deviceInfo", Obj("Description", ("label", "Hard disk %d" % (i + 1)),
-                                                  ("summary", "%d KB" % d["capacityInKB"]))),
-                               ("backing", Obj("VirtualDiskFlatVer2BackingInfo", ("fileName", d["fileName"]),
-                                               ("diskMode", "persistent"))),
+                               ("deviceInfo", Obj("Description", ("label", "Hard disk %d" % (i + 1)))),
+                               ("backing", Obj("VirtualDiskFlatVer2BackingInfo", ("fileName", d["fileName"]))),
                                ("controllerKey", 1000), ("unitNumber", i), ("capacityInKB", Long(d["capacityInKB"]))))
         return Obj("VirtualMachineConfigInfo", ("name", s["name"]), ("guestFullName", s["guestFullName"]),
                    ("version", "vmx-04"), ("uuid", s["uuid"]), ("template", False), ("guestId", s["guestId"]),
@@ -327,11 +324,10 @@ class Server:
 
     # ------------------------------------------------------------ snapshots
 
-    def add_snapshot(self, vm, name, description, state, created):
+    def add_snapshot(self, vm, name, description, state):
         v = self.objects[vm]
         sid = self.add("VirtualMachineSnapshot", self.next_id("snapshot"), {
-            "name": name, "description": description, "state": state, "created": created, "vm": vm,
-            "parent": v["current"], "quiesced": False})
+            "name": name, "description": description, "state": state, "vm": vm, "parent": v["current"]})
         v["snapshots"].append(sid)
         v["current"] = sid
         return sid
@@ -343,9 +339,8 @@ class Server:
         def tree(sid):
             s = self.objects[sid]
             return Obj("VirtualMachineSnapshotTree", ("snapshot", MOR("VirtualMachineSnapshot", sid)),
-                       ("vm", MOR("VirtualMachine", vm)), ("name", s["name"]), ("description", s["description"]),
-                       ("createTime", s["created"]), ("state", Enum("VirtualMachinePowerState", s["state"])),
-                       ("quiesced", s["quiesced"]),
+                       ("name", s["name"]), ("description", s["description"]),
+                       ("state", Enum("VirtualMachinePowerState", s["state"])),
                        ("childSnapshotList", [tree(c) for c in v["snapshots"] if self.objects[c]["parent"] == sid]))
         return Obj("VirtualMachineSnapshotInfo",
                    ("currentSnapshot", MOR("VirtualMachineSnapshot", v["current"]) if v["current"] else None),
@@ -356,7 +351,7 @@ class Server:
     def task(self, name, entity, work):
         """A Task whose info ends in success with work()'s result, or in error with its fault."""
         tid = self.add("Task", self.next_id("task"), {"name": name, "entity": entity, "state": "running",
-                                                      "queued": now(), "result": None, "error": None})
+                                                      "result": None, "error": None})
 
         def run():
             with self.lock:
@@ -366,7 +361,6 @@ class Server:
                     t["state"] = "success"
                 except Fault as f:
                     t["error"], t["state"] = f, "error"
-                t["completed"] = now()
                 self.changed.notify_all()
         threading.Timer(TASK_SECONDS, run).start()
         return MOR("Task", tid)
@@ -376,12 +370,10 @@ class Server:
         if t["error"] is not None:
             error = Obj("LocalizedMethodFault", ("fault", fault_obj(t["error"])), ("localizedMessage", t["error"].message))
         entity = t["entity"]
-        return Obj("TaskInfo", ("key", tid), ("task", MOR("Task", tid)), ("name", t["name"]), ("descriptionId", t["name"]),
+        return Obj("TaskInfo", ("key", tid), ("task", MOR("Task", tid)),
                    ("entity", self.mor(entity) if entity in self.objects else None),
                    ("entityName", self.name_of(entity) if entity in self.objects else None),
-                   ("state", Enum("TaskInfoState", t["state"])), ("cancelled", False), ("cancelable", False),
-                   ("error", error), ("result", t["result"]), ("queueTime", t["queued"]), ("startTime", t["queued"]),
-                   ("completeTime", t.get("completed")), ("eventChainId", int(tid.split("-")[1])))
+                   ("state", Enum("TaskInfoState", t["state"])), ("error", error), ("result", t["result"]))
 
     # ------------------------------------------------------------ the property collector
 
@@ -446,8 +438,7 @@ class Server:
             for ps in children(spec, "propSet"):
                 if not self.is_a(oid, text(ps, "type")):
                     continue
-                paths = sorted(self.properties(oid)) if flag(ps, "all") else [p.text for p in children(ps, "pathSet")]
-                for path in paths:
+                for path in [p.text for p in children(ps, "pathSet")]:
                     value = self.path_value(oid, path)
                     if value is not None and path not in [p for p, _ in values]:
                         values.append((path, value))
@@ -513,7 +504,7 @@ class Operations:
         return Obj("ServiceContent", ("rootFolder", s.mor(s.root)),
                    ("propertyCollector", MOR("PropertyCollector", "propertyCollector")),
                    ("about", Obj("AboutInfo", *s.about.items())), ("sessionManager", MOR("SessionManager", "SessionManager")),
-                   ("taskManager", MOR("TaskManager", "TaskManager")), ("searchIndex", MOR("SearchIndex", "SearchIndex")),
+                   ("searchIndex", MOR("SearchIndex", "SearchIndex")),
                    ("customFieldsManager", MOR("CustomFieldsManager", "CustomFieldsManager")))
 
     def Login(self, this, req, session):
@@ -521,8 +512,7 @@ class Operations:
         if account is None or account["password"] != text(req, "password", ""):
             raise Fault("InvalidLogin", "Cannot complete login due to an incorrect user name or password.")
         self.s.sessions[session] = Obj("UserSession", ("key", session), ("userName", account["userName"]),
-                                       ("fullName", account["fullName"]), ("loginTime", now()), ("lastActiveTime", now()),
-                                       ("locale", text(req, "locale") or "en"), ("messageLocale", "en"))
+                                       ("fullName", account["fullName"]))
         return self.s.sessions[session]
 
     def Logout(self, this, req, session):
@@ -644,7 +634,7 @@ class Operations:
         vm = self.s.obj(this, ["VirtualMachine"])
         return self.s.task("CreateSnapshot_Task", this.value, lambda: MOR("VirtualMachineSnapshot", self.s.add_snapshot(
             this.value, text(req, "name"), text(req, "description", ""),
-            vm["powerState"] if flag(req, "memory") else "poweredOff", now())))
+            vm["powerState"] if flag(req, "memory") else "poweredOff")))
 
     def revert(self, vm, sid):
         vm["current"] = sid
@@ -749,7 +739,7 @@ class Operations:
             raise Fault("DuplicateName", "The name '%s' already exists." % name, name=name)
         key = max(self.s.fields, default=100) + 1
         self.s.fields[key] = name
-        return Obj("CustomFieldDef", ("key", key), ("name", name), ("type", "string"))
+        return Obj("CustomFieldDef", ("key", key), ("name", name))
 
     def RenameCustomFieldDef(self, this, req, session):
         key, name = self.field_key(req), text(req, "name")
