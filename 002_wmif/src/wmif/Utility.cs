@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Management;
 using System.Threading;
 
@@ -74,9 +75,7 @@ namespace wmif
 
             foreach (ManagementObject rasd in vmSettings.GetRelated("Msvm_ResourceAllocationSettingData"))
             {
-                if ((UInt16)rasd["ResourceType"] == resourceType
-                    && (string)rasd["ResourceSubType"] == resourceSubType
-                    && (otherResourceType == null || (string)rasd["OtherResourceType"] == otherResourceType))
+                if ((UInt16)rasd["ResourceType"] == resourceType && (string)rasd["ResourceSubType"] == resourceSubType)
                 {
                     return rasd;
                 }
@@ -95,7 +94,7 @@ namespace wmif
         // The machine's storage allocation settings (its disks and drives)
         public static ManagementObject[] GetVhdSettings(ManagementObject virtualMachine)
         {
-            var list = new System.Collections.Generic.List<ManagementObject>();
+            List<ManagementObject> list = new List<ManagementObject>();
             ManagementObject vmSettings = Utility.First(virtualMachine.GetRelated("Msvm_VirtualSystemSettingData"));
             if (vmSettings != null)
             {
