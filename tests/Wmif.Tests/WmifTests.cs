@@ -93,6 +93,12 @@ namespace Wmif.Tests
             Assert.Contains("Connessione in corso", ini.IniReadValue("LOG", "1"));
             Assert.Contains("Verifica Sistema operativo", ini.IniReadValue("LOG", "3"));
             Assert.Equal("", Run("LIST", ".").IniReadValue("LOG", "1"));
+
+            // a switch with no value, last on the line, reads as empty
+            IniFile bare = new IniFile(Path.Combine(work, "bare.ini"));
+            Start("/source=" + Source("", "", ".") + " /command=LIST /host=. /outputfile=\"" + bare.path + "\" /logging", "");
+            Assert.Equal("Success", bare.IniReadValue("STATUS", "Status"));
+            Assert.Equal("", bare.IniReadValue("LOG", "1"));
         }
 
         [Fact]

@@ -40,6 +40,7 @@ namespace wmif
                 {
                     int startPos = parameterPos + 2 + parameterName.Length + 1;
                     int valueLen = 0;
+                    if (startPos >= cmdLine.Length) return "";
 
                     if (cmdLine[startPos] == '"')
                     {

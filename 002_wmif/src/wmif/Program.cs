@@ -335,6 +335,7 @@ namespace wmif
                 {
                     if (Utility.JobCompleted(outParams, Globals.manScope))
                     {
+                        size = Convert.ToUInt64(DisplayVHDProperties(outParams["SettingData"].ToString(), "MaxInternalSize"));
                         UtilityVarie.ScriviLog("Success.");
                     }
                     else
@@ -465,6 +466,8 @@ namespace wmif
                         UtilityVarie.ScriviLog("ERRORE RAM Macchina virtuale : " + ex.Message);
                     }
                 }
+                ramInfos.Dispose();
+                searcher1.Dispose();
                 UtilityVarie.ScriviLog("RAM Macchina virtuale : " + RAM.ToString());
 
 
@@ -482,6 +485,8 @@ namespace wmif
                         UtilityVarie.ScriviLog("ERRORE VSS Macchina virtuale : " + ex.Message);
                     }
                 }
+                vssInfos.Dispose();
+                searcher2.Dispose();
                 UtilityVarie.ScriviLog("VSS Macchina virtuale : " + VSS.ToString());
 
 
@@ -509,6 +514,8 @@ namespace wmif
 
                         }
                     }
+                    queryCollection3.Dispose();
+                    searcher3.Dispose();
                 }
                 else
                 {
@@ -559,6 +566,8 @@ namespace wmif
                             pathConfig = (string)m["ExternalDataRoot"] + "\\Virtual Machines\\" + ID + ".xml";
                             UtilityVarie.ScriviLog("File di configurazione " + sName + " : " + pathConfig);
                         }
+                        queryCollection4.Dispose();
+                        searcher4.Dispose();
                     }
                     catch (Exception ex)
                     {

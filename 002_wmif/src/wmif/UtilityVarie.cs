@@ -17,6 +17,7 @@ namespace wmif
             MD5 md5 = System.Security.Cryptography.MD5.Create();
             byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(input);
             byte[] hash = md5.ComputeHash(inputBytes);
+            md5.Dispose();
 
             // Step 2, convert byte array to hex string
             StringBuilder sb = new StringBuilder();
