@@ -55,8 +55,7 @@ namespace wmif
                         if (tmpPos <= 0) tmpPos = cmdLine.Length;
                         valueLen = tmpPos - startPos;
                     }
-                    string sValue = Environment.CommandLine.Substring(startPos, valueLen);
-                    return sValue;
+                    return Environment.CommandLine.Substring(startPos, valueLen);
                 }
                 else
                 {
@@ -82,9 +81,8 @@ namespace wmif
             string sVmName = FindParameter("virtualmachine");
             string sLogging = FindParameter("logging");
             string sOutputFile = FindParameter("Outputfile");
-            bool b = false;
             string sMD5 = UtilityVarie.HashMD5(sUserName + sPassword + "-" + sHost);
-            b = sSourceApplication == sMD5;
+            bool b = sSourceApplication == sMD5;
 
             CommandLineParameters par = new CommandLineParameters();
             par.SourceApplication = sSourceApplication;
@@ -97,10 +95,7 @@ namespace wmif
             par.Outputfile = sOutputFile;
             Parameters = par;
 
-            if (b)
-                return true;
-            else
-                return false;
+            return b;
         }
 
         internal static bool checkCMD(string command)

@@ -11,7 +11,7 @@ namespace wmif
         public static string PFIni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wmif.ini");
 
         public static ConnectionOptions connOpts = null;
-        public static bool UseMIV2 = false;
+        public static bool UseWMIV2 = false;
         public static string stringConn = "";
         public static ManagementScope manScope = null;
 

@@ -64,26 +64,22 @@ namespace wmif
             //6.2.xxxx.xx, Windows Server 2012
             //6.3.xxxx      Windows 8.1
 
-            string str_ver = version;
             // 10.0.xxxx.xx, Windows 10
-           
+
+            string[] tmp = version.Split('.');
+            int ver1 = Convert.ToInt32(tmp[0]);
+            int ver2 = Convert.ToInt32(tmp[1]);
+
+            if (ver1 > 6) return true;
+            else if (ver1 == 6)
             {
-                string[] tmp = str_ver.Split('.');
-                int ver1 = Convert.ToInt32(tmp[0]);
-                int ver2 = Convert.ToInt32(tmp[1]);
-
-                if (ver1 > 6) return true;
-                else if (ver1 == 6)
-                {
-                    if (ver2 >= 2) return true;
-                    else return false;
-                }
-                else  // v.1 < 6 
-                {
-                    //Version 1
-                    return false;
-                }
-
+                if (ver2 >= 2) return true;
+                else return false;
+            }
+            else  // v.1 < 6 
+            {
+                //Version 1
+                return false;
             }
 
            
@@ -94,11 +90,11 @@ namespace wmif
         private static string GetWMIScope(string host = ".")
         {
             UtilityVarie.ScriviLog("Selezione dello scope per l'host " + host);
-            Globals.UseMIV2 = UseWMIV2NameSpace(host);
+            Globals.UseWMIV2 = UseWMIV2NameSpace(host);
 
             string con;
 
-            if (Globals.UseMIV2)
+            if (Globals.UseWMIV2)
             {
                 // Windows 2012 OK  Windows 2008 KO
                 con = @"\\{0}\root\virtualization\v2";
@@ -111,7 +107,7 @@ namespace wmif
             
 
             UtilityVarie.ScriviLog("Scope : " + String.Format(con, host));
-            UtilityVarie.ScriviLog("Usa V2 : " + Globals.UseMIV2);
+            UtilityVarie.ScriviLog("Usa V2 : " + Globals.UseWMIV2);
 
             return String.Format(con, host);
         }
@@ -242,7 +238,7 @@ namespace wmif
 
             if (node != null)
             {
-                strReturn = node.Value.ToString();
+                strReturn = node.Value;
             }
 
             return strReturn;
@@ -348,7 +344,6 @@ namespace wmif
                     string diskInfo = outParams["SettingData"].ToString();
                     try
                     {
-                        DisplayVHDProperties(diskInfo, "MaxInternalSize");
                         size = Convert.ToUInt64(DisplayVHDProperties(diskInfo, "MaxInternalSize"));
                         UtilityVarie.ScriviLog("Success.");
                     }
@@ -383,7 +378,7 @@ namespace wmif
             // (Snapshot) -> trovo tutti i computer nello stato enable o disable esclude quelli in pausa o saved
             string s;
 
-            if (Globals.UseMIV2)
+            if (Globals.UseWMIV2)
             {
                 s = "SELECT * FROM Msvm_VirtualSystemSettingData WHERE VirtualSystemType = 'Microsoft:Hyper-V:System:Realized'";
             }
@@ -425,7 +420,7 @@ namespace wmif
 
                 try
                 {
-                    if (Globals.UseMIV2)
+                    if (Globals.UseWMIV2)
                     {
                         ID = wmiGuest["VirtualSystemIdentifier"].ToString();
                     }
@@ -491,7 +486,7 @@ namespace wmif
 
 
                 // get disk info ---------------------------------------------
-                if (Globals.UseMIV2)
+                if (Globals.UseWMIV2)
                 {
                     ObjectQuery query3 = new ObjectQuery("SELECT * FROM Msvm_VirtualSystemSettingData WHERE ElementName='" + EscapeWql(sName) + "'");
                     ManagementObjectSearcher searcher3 = new ManagementObjectSearcher(Globals.manScope, query3);
@@ -507,7 +502,7 @@ namespace wmif
                             {
                                 string[] l = (string[])vhd["HostResource"];
                                 Globals.DiskInfo d;
-                                d.Path = l[0].ToString();
+                                d.Path = l[0];
                                 d.Size = GetVirtualHardDiskSettingDataV2(d.Path);
                                 disklist.Add(d);
                             }
@@ -523,11 +518,11 @@ namespace wmif
 
                     try
                     {
-                        vhdSettings = Utility.GetResourceAllocationsettingData(machine, 21, "Microsoft Virtual Hard Disk", null);
+                        vhdSettings = Utility.GetResourceAllocationSettingData(machine, 21, "Microsoft Virtual Hard Disk", null);
                     }
                     catch (Exception ex)
                     {
-                        UtilityVarie.ScriviLog(" Errore ciclo GetResourceAllocationsettingData " + ex.Message);
+                        UtilityVarie.ScriviLog(" Errore ciclo GetResourceAllocationSettingData " + ex.Message);
                     }
 
                     try
@@ -536,11 +531,11 @@ namespace wmif
                         {
                             if (wmiProperty.Value != null)
                             {
-                                if (wmiProperty.Name.ToString() == "Connection")
+                                if (wmiProperty.Name == "Connection")
                                 {
                                     string[] l = (string[])wmiProperty.Value;
                                     Globals.DiskInfo d;
-                                    d.Path = l[0].ToString();
+                                    d.Path = l[0];
                                     UtilityVarie.ScriviLog("Lettura informazioni " + sName + " : " + d.Path);
                                     d.Size = GetVirtualHardDiskInfoV1(d.Path);
                                     disklist.Add(d);
@@ -583,7 +578,7 @@ namespace wmif
 
                 if (disklist.Count > 0)
                 {
-                    UtilityVarie.AddToListVM(ref list, ID, sName, RAM, VSS, disklist, stato, pathConfig);
+                    UtilityVarie.AddToListVM(list, ID, sName, RAM, VSS, disklist, stato, pathConfig);
                 }
 
             } // tutte le vm

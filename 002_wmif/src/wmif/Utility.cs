@@ -68,7 +68,7 @@ namespace wmif
         }
 
         // The machine's resource allocation setting of a type and subtype, or null
-        public static ManagementObject GetResourceAllocationsettingData(ManagementObject vm, UInt16 resourceType, string resourceSubType, string otherResourceType)
+        public static ManagementObject GetResourceAllocationSettingData(ManagementObject vm, UInt16 resourceType, string resourceSubType, string otherResourceType)
         {
             ManagementObject vmSettings = First(vm.GetRelated("Msvm_VirtualSystemSettingData"));
             if (vmSettings == null) return null;

@@ -14,8 +14,8 @@ namespace wmif
         internal static string HashMD5(string input)
         {
             // Step 1, calculate MD5 hash from input
-            MD5 md5 = System.Security.Cryptography.MD5.Create();
-            byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(input);
+            MD5 md5 = MD5.Create();
+            byte[] inputBytes = Encoding.ASCII.GetBytes(input);
             byte[] hash = md5.ComputeHash(inputBytes);
             md5.Dispose();
 
@@ -61,7 +61,7 @@ namespace wmif
 
 
         // add a VM base info to dictionary
-        public static void AddToListVM(ref Dictionary<string, Globals.ElementVM> elements, string ID, string Name, ulong RAM, bool VSS, List<Globals.DiskInfo> VHD, ushort Stato, string PathConfig)
+        public static void AddToListVM(Dictionary<string, Globals.ElementVM> elements, string ID, string Name, ulong RAM, bool VSS, List<Globals.DiskInfo> VHD, ushort Stato, string PathConfig)
         {
 
             try
@@ -89,16 +89,16 @@ namespace wmif
 
             ini.IniWriteValue("VirtualMachines", "Count", lista.Count.ToString() );
 
-            foreach (KeyValuePair<string, Globals.ElementVM> shField in lista)
+            foreach (KeyValuePair<string, Globals.ElementVM> vmEntry in lista)
             {
-                Globals.ElementVM elem1 = shField.Value;
+                Globals.ElementVM vm = vmEntry.Value;
 
-                ini.IniWriteValue("VirtualMachines", "WM" + num.ToString(), elem1.Name);
-                ini.IniWriteValue("WM" + num.ToString(), "GUID", shField.Key.ToString());
-                ini.IniWriteValue("WM" + num.ToString(), "Name", elem1.Name);
-                ini.IniWriteValue("WM" + num.ToString(), "RAM", elem1.RAM.ToString());
-                ini.IniWriteValue("WM" + num.ToString(), "IS", elem1.VSS.ToString());
-                if (elem1.Stato == 2)
+                ini.IniWriteValue("VirtualMachines", "WM" + num.ToString(), vm.Name);
+                ini.IniWriteValue("WM" + num.ToString(), "GUID", vmEntry.Key);
+                ini.IniWriteValue("WM" + num.ToString(), "Name", vm.Name);
+                ini.IniWriteValue("WM" + num.ToString(), "RAM", vm.RAM.ToString());
+                ini.IniWriteValue("WM" + num.ToString(), "IS", vm.VSS.ToString());
+                if (vm.Stato == 2)
                 {
                     ini.IniWriteValue("WM" + num.ToString(), "IsOn", "True");
                 }
@@ -106,17 +106,16 @@ namespace wmif
                     ini.IniWriteValue("WM" + num.ToString(), "IsOn", "False");
                 }
 
-                ini.IniWriteValue("WM" + num.ToString(), "State", elem1.Stato.ToString());
-                ini.IniWriteValue("WM" + num.ToString(), "FileConfig", elem1.PathConfig.ToString());
+                ini.IniWriteValue("WM" + num.ToString(), "State", vm.Stato.ToString());
+                ini.IniWriteValue("WM" + num.ToString(), "FileConfig", vm.PathConfig);
 
 
                 string DiskNames = "";
                 string DiskSizes = "";
-                List<Globals.DiskInfo> elem2 = elem1.VHD;
-                foreach (Globals.DiskInfo Disk in elem2)
+                foreach (Globals.DiskInfo disk in vm.VHD)
                 {
-                    DiskNames = DiskNames + Disk.Path + "|";
-                    DiskSizes = DiskSizes + Disk.Size + "|";
+                    DiskNames = DiskNames + disk.Path + "|";
+                    DiskSizes = DiskSizes + disk.Size + "|";
                 }
                 ini.IniWriteValue("WM" + num.ToString(), "DiskNames", DiskNames);
                 ini.IniWriteValue("WM" + num.ToString(), "DiskSizes", DiskSizes);
