@@ -3,11 +3,8 @@ using System.CodeDom;
 using System;
 using System.ComponentModel;
 using System.Xml;
-using System;
-using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using System.Xml.Serialization;
 
 
 namespace VimApi {

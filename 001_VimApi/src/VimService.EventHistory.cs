@@ -2,7 +2,6 @@ namespace VimApi {
     using System.Xml.Serialization;
     using System.Web.Services;
     using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
     using System.ComponentModel;
     
     

@@ -5,10 +5,6 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 namespace VimApi {
-    using System.Diagnostics;
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml.Serialization;
 
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNumaNode[]))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(DynamicArray))]
