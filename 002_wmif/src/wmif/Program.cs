@@ -522,7 +522,7 @@ namespace wmif
                     }
                     catch (Exception ex)
                     {
-                        UtilityVarie.ScriviLog(" Errore ciclo GetResourceAllocationSettingData " + ex.Message);
+                        UtilityVarie.ScriviLog(" Errore ciclo GetResourceAllocationsettingData " + ex.Message);
                     }
 
                     try
